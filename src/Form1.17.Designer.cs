@@ -1,0 +1,34 @@
+namespace RE6_Save_Editor_PS3___PelraRix
+{
+    using Microsoft.VisualBasic.CompilerServices;
+    using System;
+    using System.IO;
+    using System.Linq;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+
+    public partial class Form1 : Form
+    {
+        private void ComboBox46_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            PackageIO.Writer Writer;
+            try
+            {
+                Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                int index = ComboBox46.SelectedIndex;
+                if (index >= 0 && index <= 97)
+                {
+                    // Entries from 68 on are stored one lower; entries 67 and 68 share a value.
+                    int value = index <= 67 ? index : index - 1;
+                    Writer.Position = 1959L;
+                    Writer.WriteHex(value.ToString("X2"));
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using PackageIO;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+
+
+namespace RE6_Save_Editor_PS3___PelraRix
+{
+    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public partial class Form1 : Form
+    {
+        private void CheckBox5_CheckedChanged(object sender, EventArgs e)
+        {
+            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            if (CheckBox5.Checked == true)
+            {
+                writer.Position = 13160L;
+                writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+            }
+        }
+
+        private void CheckBox4_CheckedChanged(object sender, EventArgs e)
+        {
+            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            if (CheckBox4.Checked == true)
+            {
+                writer.Position = 13480L;
+                writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+            }
+        }
+
+        private void CheckBox3_CheckedChanged(object sender, EventArgs e)
+        {
+            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            if (CheckBox3.Checked == true)
+            {
+                writer.Position = 8740L;
+                writer.WriteInt32(Conversions.ToInteger("9999999"));
+                writer.Position = 8752L;
+                writer.WriteInt32(Conversions.ToInteger("9999999"));
+                writer.Position = 8760L;
+                writer.WriteInt32(Conversions.ToInteger("9999999"));
+                writer.Position = 8764L;
+                writer.WriteInt32(Conversions.ToInteger("9999999"));
+                writer.Position = 8768L;
+                writer.WriteHex("00000000");
+                writer.Position = 8772L;
+                writer.WriteHex("00000000");
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+#pragma warning disable 108
+#pragma warning disable 114
+namespace RE6_Save_Editor_PS3___PelraRix
+{
+	using global::Microsoft.VisualBasic.CompilerServices;
+	using global::System;
+	using global::System.Collections;
+	using global::System.Collections.Generic;
+	using global::System.ComponentModel;
+	using global::System.Diagnostics;
+	using global::System.Drawing;
+	using global::System.IO;
+	using global::System.Linq;
+	using global::System.Xml.Linq;
+	
+	using PackageIO;
+	using global::Microsoft.VisualBasic;
+	using global::System.Runtime.CompilerServices;
+
+	public partial class Form1 : global::System.Windows.Forms.Form
+{
+	private void ComboBox62_SelectedIndexChanged(object sender, global::System.EventArgs e)
+		{
+			try
+			{
+				global::PackageIO.Writer writer = new global::PackageIO.Writer(this.Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
+				int index = this.ComboBox62.SelectedIndex;
+				if (index >= 0 && index <= 97)
+				{
+					// Entries 67 and 68 share the same stored value; later entries are shifted down by one.
+					int value = index <= 67 ? index : index - 1;
+					writer.Position = 0x328BL;
+					writer.WriteHex(value.ToString("X2"));
+				}
+			}
+			catch (global::System.Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				global::System.Exception ex2 = ex;
+				ProjectData.ClearProjectError();
+			}
+		}
+    }
+}

@@ -1,0 +1,729 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace RE6_Save_Editor_PS3___PelraRix
+{
+    public partial class Form1 : Form
+    {
+        private global::System.Windows.Forms.ComboBox _ComboBox73;
+
+        private global::System.Windows.Forms.Label _Label61;
+
+        private global::System.Windows.Forms.Label _Label62;
+
+        private global::System.Windows.Forms.ComboBox _ComboBox74;
+
+        private global::System.Windows.Forms.ComboBox _ComboBox75;
+
+        private global::System.Windows.Forms.Label _Label63;
+
+        private global::System.Windows.Forms.Label _Label64;
+
+        private global::System.Windows.Forms.ComboBox _ComboBox76;
+
+        private global::System.Windows.Forms.ProgressBar _ProgressBar13;
+
+        internal virtual ComboBox ComboBox73
+        {
+            get { return _ComboBox73; }
+            set
+            {
+                EventHandler handler = ComboBox73_SelectedIndexChanged;
+                if (_ComboBox73 != null)
+                {
+                    _ComboBox73.SelectedIndexChanged -= handler;
+                }
+                _ComboBox73 = value;
+                if (_ComboBox73 != null)
+                {
+                    _ComboBox73.SelectedIndexChanged += handler;
+                }
+            }
+        }
+
+        internal virtual Label Label61
+        {
+            get { return _Label61; }
+            set { _Label61 = value; }
+        }
+
+        internal virtual Label Label62
+        {
+            get { return _Label62; }
+            set { _Label62 = value; }
+        }
+
+        internal virtual ComboBox ComboBox74
+        {
+            get { return _ComboBox74; }
+            set
+            {
+                EventHandler handler = ComboBox74_SelectedIndexChanged;
+                if (_ComboBox74 != null)
+                {
+                    _ComboBox74.SelectedIndexChanged -= handler;
+                }
+                _ComboBox74 = value;
+                if (_ComboBox74 != null)
+                {
+                    _ComboBox74.SelectedIndexChanged += handler;
+                }
+            }
+        }
+
+        internal virtual ComboBox ComboBox75
+        {
+            get { return _ComboBox75; }
+            set
+            {
+                EventHandler handler = ComboBox75_SelectedIndexChanged;
+                if (_ComboBox75 != null)
+                {
+                    _ComboBox75.SelectedIndexChanged -= handler;
+                }
+                _ComboBox75 = value;
+                if (_ComboBox75 != null)
+                {
+                    _ComboBox75.SelectedIndexChanged += handler;
+                }
+            }
+        }
+
+        internal virtual Label Label63
+        {
+            get { return _Label63; }
+            set { _Label63 = value; }
+        }
+
+        internal virtual Label Label64
+        {
+            get { return _Label64; }
+            set { _Label64 = value; }
+        }
+
+        internal virtual ComboBox ComboBox76
+        {
+            get { return _ComboBox76; }
+            set
+            {
+                EventHandler handler = ComboBox76_SelectedIndexChanged;
+                if (_ComboBox76 != null)
+                {
+                    _ComboBox76.SelectedIndexChanged -= handler;
+                }
+                _ComboBox76 = value;
+                if (_ComboBox76 != null)
+                {
+                    _ComboBox76.SelectedIndexChanged += handler;
+                }
+            }
+        }
+
+        internal virtual ProgressBar ProgressBar13
+        {
+            get { return _ProgressBar13; }
+            set { _ProgressBar13 = value; }
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            var openFileDialog1 = new OpenFileDialog();
+            Interaction.MsgBox("Remember Decrypt First", MsgBoxStyle.OkOnly, null);
+            openFileDialog1.Title = "Open RE6 Save DATA0.DAT";
+            openFileDialog1.ShowDialog();
+
+            Filepath = openFileDialog1.FileName;
+
+            ReadFile();
+        }
+
+        private void ReadFile()
+        {
+            try
+            {
+                var Reader = new PackageIO.Reader(Filepath, PackageIO.Endian.Big, 0L, FileAccess.Read, FileShare.ReadWrite);
+                Reader.Position = 1784L;
+                points = Conversions.ToString(Reader.Position);
+                NumericUpDown1.Value = Reader.ReadInt32();
+                Reader.Position = 19234L;
+                pildorasleon = Conversions.ToString(Reader.Position);
+                NumericUpDown6.Value = Reader.ReadInt16();
+                Reader.Position = 19346L;
+                pildorashelena = Conversions.ToString(Reader.Position);
+                NumericUpDown7.Value = Reader.ReadInt16();
+                Reader.Position = 19458L;
+                pildoraschris = Conversions.ToString(Reader.Position);
+                NumericUpDown12.Value = Reader.ReadInt16();
+                Reader.Position = 19570L;
+                pildoraspiers = Conversions.ToString(Reader.Position);
+                NumericUpDown17.Value = Reader.ReadInt16();
+                Reader.Position = 19682L;
+                pildorasjake = Conversions.ToString(Reader.Position);
+                NumericUpDown4.Value = Reader.ReadInt16();
+                Reader.Position = 19794L;
+                pildorassherry = Conversions.ToString(Reader.Position);
+                NumericUpDown5.Value = Reader.ReadInt16();
+                Reader.Position = 19906L;
+                pildorasada = Conversions.ToString(Reader.Position);
+                NumericUpDown6.Value = Reader.ReadInt16();
+                Reader.Position = 13144L;
+                supervivientes = Conversions.ToString(Reader.Position);
+                NumericUpDown22.Value = Reader.ReadInt32();
+                Reader.Position = 13140L;
+                invasíon = Conversions.ToString(Reader.Position);
+                NumericUpDown23.Value = Reader.ReadInt32();
+                Reader.Position = 13156L;
+                asedio = Conversions.ToString(Reader.Position);
+                NumericUpDown2.Value = Reader.ReadInt32();
+                Reader.Position = 13152L;
+                predator = Conversions.ToString(Reader.Position);
+                NumericUpDown3.Value = Reader.ReadInt32();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void WriteFile()
+        {
+            try
+            {
+                var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                Writer.Position = Conversions.ToLong(points);
+                Writer.WriteInt32(Convert.ToInt32(NumericUpDown1.Value));
+
+                Writer.Position = Conversions.ToLong(pildorasleon);
+                Writer.WriteInt16(Convert.ToInt16(NumericUpDown6.Value));
+
+                Writer.Position = Conversions.ToLong(pildorashelena);
+                Writer.WriteInt16(Convert.ToInt16(NumericUpDown7.Value));
+
+                Writer.Position = Conversions.ToLong(pildoraschris);
+                Writer.WriteInt16(Convert.ToInt16(NumericUpDown12.Value));
+
+                Writer.Position = Conversions.ToLong(pildoraspiers);
+                Writer.WriteInt16(Convert.ToInt16(NumericUpDown17.Value));
+
+                Writer.Position = Conversions.ToLong(pildorasjake);
+                Writer.WriteInt16(Convert.ToInt16(NumericUpDown4.Value));
+
+                Writer.Position = Conversions.ToLong(pildorassherry);
+                Writer.WriteInt16(Convert.ToInt16(NumericUpDown5.Value));
+
+                Writer.Position = Conversions.ToLong(pildorasada);
+                Writer.WriteInt16(Convert.ToInt16(NumericUpDown6.Value));
+
+                Writer.Position = Conversions.ToLong(supervivientes);
+                Writer.WriteInt32(Convert.ToInt32(NumericUpDown22.Value));
+
+                Writer.Position = Conversions.ToLong(invasíon);
+                Writer.WriteInt32(Convert.ToInt32(NumericUpDown23.Value));
+
+                Writer.Position = Conversions.ToLong(asedio);
+                Writer.WriteInt32(Convert.ToInt32(NumericUpDown2.Value));
+
+                Writer.Position = Conversions.ToLong(predator);
+                Writer.WriteInt32(Convert.ToInt32(NumericUpDown3.Value));
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            Timer1.Start();
+            WriteFile();
+        }
+
+        private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (ComboBox1.SelectedIndex == 0)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0001");
+                }
+                else if (ComboBox1.SelectedIndex == 1)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0101");
+                }
+                else if (ComboBox1.SelectedIndex == 2)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0201");
+                }
+                else if (ComboBox1.SelectedIndex == 3)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0301");
+                }
+                else if (ComboBox1.SelectedIndex == 4)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0401");
+                }
+                else if (ComboBox1.SelectedIndex == 5)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0501");
+                }
+                else if (ComboBox1.SelectedIndex == 6)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0601");
+                }
+                else if (ComboBox1.SelectedIndex == 7)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0701");
+                }
+                else if (ComboBox1.SelectedIndex == 8)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0801");
+                }
+                else if (ComboBox1.SelectedIndex == 9)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0901");
+                }
+                else if (ComboBox1.SelectedIndex == 10)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0A01");
+                }
+                else if (ComboBox1.SelectedIndex == 11)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0B01");
+                }
+                else if (ComboBox1.SelectedIndex == 12)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0D01");
+                }
+                else if (ComboBox1.SelectedIndex == 13)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0E01");
+                }
+                else if (ComboBox1.SelectedIndex == 14)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1001");
+                }
+                else if (ComboBox1.SelectedIndex == 15)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0F01");
+                }
+                else if (ComboBox1.SelectedIndex == 16)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1201");
+                }
+                else if (ComboBox1.SelectedIndex == 17)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1301");
+                }
+                else if (ComboBox1.SelectedIndex == 18)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1401");
+                }
+                else if (ComboBox1.SelectedIndex == 19)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1501");
+                }
+                else if (ComboBox1.SelectedIndex == 20)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1601");
+                }
+                else if (ComboBox1.SelectedIndex == 21)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1701");
+                }
+                else if (ComboBox1.SelectedIndex == 22)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1801");
+                }
+                else if (ComboBox1.SelectedIndex == 23)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1901");
+                }
+                else if (ComboBox1.SelectedIndex == 24)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1A01");
+                }
+                else if (ComboBox1.SelectedIndex == 25)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("1B01");
+                }
+                else if (ComboBox1.SelectedIndex == 26)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("0F01");
+                }
+                else if (ComboBox1.SelectedIndex == 27)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("2001");
+                }
+                else if (ComboBox1.SelectedIndex == 28)
+                {
+                    Writer.Position = 19252L;
+                    Writer.WriteHex("2601");
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void TabPage1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (ComboBox2.SelectedIndex == 0)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0001");
+                }
+                else if (ComboBox2.SelectedIndex == 1)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0101");
+                }
+                else if (ComboBox2.SelectedIndex == 2)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0201");
+                }
+                else if (ComboBox2.SelectedIndex == 3)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0301");
+                }
+                else if (ComboBox2.SelectedIndex == 4)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0401");
+                }
+                else if (ComboBox2.SelectedIndex == 5)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0501");
+                }
+                else if (ComboBox2.SelectedIndex == 6)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0601");
+                }
+                else if (ComboBox2.SelectedIndex == 7)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0701");
+                }
+                else if (ComboBox2.SelectedIndex == 8)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0801");
+                }
+                else if (ComboBox2.SelectedIndex == 9)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0901");
+                }
+                else if (ComboBox2.SelectedIndex == 10)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0A01");
+                }
+                else if (ComboBox2.SelectedIndex == 11)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0B01");
+                }
+                else if (ComboBox2.SelectedIndex == 12)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0D01");
+                }
+                else if (ComboBox2.SelectedIndex == 13)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0E01");
+                }
+                else if (ComboBox2.SelectedIndex == 14)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1001");
+                }
+                else if (ComboBox2.SelectedIndex == 15)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0F01");
+                }
+                else if (ComboBox2.SelectedIndex == 16)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1201");
+                }
+                else if (ComboBox2.SelectedIndex == 17)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1301");
+                }
+                else if (ComboBox2.SelectedIndex == 18)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1401");
+                }
+                else if (ComboBox2.SelectedIndex == 19)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1501");
+                }
+                else if (ComboBox2.SelectedIndex == 20)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1601");
+                }
+                else if (ComboBox2.SelectedIndex == 21)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1701");
+                }
+                else if (ComboBox2.SelectedIndex == 22)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1801");
+                }
+                else if (ComboBox2.SelectedIndex == 23)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1901");
+                }
+                else if (ComboBox2.SelectedIndex == 24)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1A01");
+                }
+                else if (ComboBox2.SelectedIndex == 25)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("1B01");
+                }
+                else if (ComboBox2.SelectedIndex == 26)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("0F01");
+                }
+                else if (ComboBox2.SelectedIndex == 27)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("2001");
+                }
+                else if (ComboBox2.SelectedIndex == 28)
+                {
+                    Writer.Position = 19352L;
+                    Writer.WriteHex("2601");
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void ComboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (ComboBox3.SelectedIndex == 0)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0001");
+                }
+                else if (ComboBox3.SelectedIndex == 1)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0101");
+                }
+                else if (ComboBox3.SelectedIndex == 2)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0201");
+                }
+                else if (ComboBox3.SelectedIndex == 3)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0301");
+                }
+                else if (ComboBox3.SelectedIndex == 4)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0401");
+                }
+                else if (ComboBox3.SelectedIndex == 5)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0501");
+                }
+                else if (ComboBox3.SelectedIndex == 6)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0601");
+                }
+                else if (ComboBox3.SelectedIndex == 7)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0701");
+                }
+                else if (ComboBox3.SelectedIndex == 8)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0801");
+                }
+                else if (ComboBox3.SelectedIndex == 9)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0901");
+                }
+                else if (ComboBox3.SelectedIndex == 10)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0A01");
+                }
+                else if (ComboBox3.SelectedIndex == 11)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0B01");
+                }
+                else if (ComboBox3.SelectedIndex == 12)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0D01");
+                }
+                else if (ComboBox3.SelectedIndex == 13)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0E01");
+                }
+                else if (ComboBox3.SelectedIndex == 14)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1001");
+                }
+                else if (ComboBox3.SelectedIndex == 15)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0F01");
+                }
+                else if (ComboBox3.SelectedIndex == 16)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1201");
+                }
+                else if (ComboBox3.SelectedIndex == 17)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1301");
+                }
+                else if (ComboBox3.SelectedIndex == 18)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1401");
+                }
+                else if (ComboBox3.SelectedIndex == 19)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1501");
+                }
+                else if (ComboBox3.SelectedIndex == 20)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1601");
+                }
+                else if (ComboBox3.SelectedIndex == 21)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1701");
+                }
+                else if (ComboBox3.SelectedIndex == 22)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1801");
+                }
+                else if (ComboBox3.SelectedIndex == 23)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1901");
+                }
+                else if (ComboBox3.SelectedIndex == 24)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1A01");
+                }
+                else if (ComboBox3.SelectedIndex == 25)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("1B01");
+                }
+                else if (ComboBox3.SelectedIndex == 26)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("0F01");
+                }
+                else if (ComboBox3.SelectedIndex == 27)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("2001");
+                }
+                else if (ComboBox3.SelectedIndex == 28)
+                {
+                    Writer.Position = 19240L;
+                    Writer.WriteHex("2601");
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace RE6_Save_Editor_PS3___PelraRix
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+    }
+}
