@@ -5,8 +5,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
 
-    [DesignerGenerated]
-    public class Form1 : Form
+    public partial class Form1 : Form
     {
         internal virtual ProgressBar ProgressBar3 { get; set; }
         internal virtual ProgressBar ProgressBar2 { get; set; }
@@ -19,9 +18,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
         internal virtual Timer Timer1 { get; set; }
         internal virtual ProgressBar ProgressBar9 { get; set; }
         internal virtual ProgressBar ProgressBar11 { get; set; }
-        internal virtual ProgressBar ProgressBar1 { get; set; }
-        internal virtual ProgressBar ProgressBar12 { get; set; }
-        internal virtual ProgressBar ProgressBar13 { get; set; }
 
         private void Timer1_Tick(object sender, EventArgs e)
         {

@@ -1289,7 +1289,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // 
             // PictureBox1
             // 
-            this.PictureBox1.Image = global::RE6_Save_Editor_PS3___PelraRix.Properties.Resources.nachonew;
+            this.PictureBox1.Image = global::RE6_Save_Editor_PS3___PelraRix.My.Resources.Resources.nachonew;
             this.PictureBox1.Location = new System.Drawing.Point(449, 3);
             this.PictureBox1.Name = "PictureBox1";
             this.PictureBox1.Size = new System.Drawing.Size(117, 93);
@@ -1412,5 +1412,34 @@ namespace RE6_Save_Editor_PS3___PelraRix
         internal System.Windows.Forms.Button Button2;
         internal System.Windows.Forms.ToolTip ToolTip1;
         internal System.Windows.Forms.PictureBox PictureBox2;
+        internal System.Windows.Forms.ComboBox ComboBox25;
+        internal System.Windows.Forms.ComboBox ComboBox26;
+        internal System.Windows.Forms.ComboBox ComboBox27;
+        internal System.Windows.Forms.ComboBox ComboBox28;
+        internal System.Windows.Forms.ComboBox ComboBox29;
+        internal System.Windows.Forms.ComboBox ComboBox30;
+        internal System.Windows.Forms.ComboBox ComboBox31;
+        internal System.Windows.Forms.ComboBox ComboBox32;
+        internal System.Windows.Forms.ComboBox ComboBox33;
+        internal System.Windows.Forms.ComboBox ComboBox34;
+        internal System.Windows.Forms.ComboBox ComboBox35;
+        internal System.Windows.Forms.ComboBox ComboBox36;
+        internal System.Windows.Forms.ComboBox ComboBox37;
+        internal System.Windows.Forms.ComboBox ComboBox38;
+        internal System.Windows.Forms.ComboBox ComboBox39;
+        internal System.Windows.Forms.ComboBox ComboBox40;
+        internal System.Windows.Forms.ComboBox ComboBox41;
+        internal System.Windows.Forms.ComboBox ComboBox42;
+        internal System.Windows.Forms.ComboBox ComboBox43;
+        internal System.Windows.Forms.ComboBox ComboBox45;
+        internal System.Windows.Forms.CheckBox CheckBox1;
+        internal System.Windows.Forms.CheckBox CheckBox2;
+        internal System.Windows.Forms.CheckBox CheckBox3;
+        internal System.Windows.Forms.CheckBox CheckBox4;
+        internal System.Windows.Forms.CheckBox CheckBox5;
+        internal System.Windows.Forms.CheckBox CheckBox6;
+        internal System.Windows.Forms.NumericUpDown NumericUpDown1;
+        internal System.Windows.Forms.NumericUpDown NumericUpDown22;
+        internal System.Windows.Forms.NumericUpDown NumericUpDown23;
     }
 }

@@ -6,11 +6,8 @@ using PackageIO;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : Form
     {
-       private string Filepath;
-
         internal virtual ComboBox ComboBox44 { get; set; }
         private void ComboBox44_SelectedIndexChanged(object sender, EventArgs e)
         {

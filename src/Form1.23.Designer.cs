@@ -8,7 +8,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : Form
     {
         private void CheckBox5_CheckedChanged(object sender, EventArgs e)
@@ -27,6 +26,26 @@ namespace RE6_Save_Editor_PS3___PelraRix
             if (CheckBox4.Checked == true)
             {
                 writer.Position = 13480L;
+                writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+            }
+        }
+
+        private void CheckBox7_CheckedChanged(object sender, EventArgs e)
+        {
+            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            if (CheckBox7.Checked == true)
+            {
+                writer.Position = 13320L;
+                writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+            }
+        }
+
+        private void CheckBox9_CheckedChanged(object sender, EventArgs e)
+        {
+            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            if (CheckBox9.Checked == true)
+            {
+                writer.Position = 13640L;
                 writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
             }
         }

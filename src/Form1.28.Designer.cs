@@ -5,16 +5,8 @@ using System.Windows.Forms;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {
-    [DesignerGenerated()]
-    public class Form1 : Form
+    public partial class Form1 : Form
     {
-
-        private string Filepath;
-        internal virtual CheckBox CheckBox35 { get; set; }
-        internal virtual CheckBox CheckBox36 { get; set; }
-        internal virtual CheckBox CheckBox37 { get; set; }
-        internal virtual CheckBox CheckBox38 { get; set; }
-        internal virtual ComboBox ComboBox57 { get; set; }
         private void ComboBox57_SelectedIndexChanged(object sender, EventArgs e)
         {
             try

@@ -8,24 +8,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
 {
     public partial class Form1 : Form
     {
-        private global::System.Windows.Forms.ComboBox _ComboBox73;
-
-        private global::System.Windows.Forms.Label _Label61;
-
-        private global::System.Windows.Forms.Label _Label62;
-
-        private global::System.Windows.Forms.ComboBox _ComboBox74;
-
-        private global::System.Windows.Forms.ComboBox _ComboBox75;
-
-        private global::System.Windows.Forms.Label _Label63;
-
-        private global::System.Windows.Forms.Label _Label64;
-
-        private global::System.Windows.Forms.ComboBox _ComboBox76;
-
-        private global::System.Windows.Forms.ProgressBar _ProgressBar13;
-
         internal virtual ComboBox ComboBox73
         {
             get { return _ComboBox73; }

@@ -2,20 +2,14 @@ using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using PackageIO;
-using Revamped_RE5_Save_Editor;
 using System.IO;
 using System.Windows.Forms;
 using RE6_Save_Editor_PS3___PelraRix.My;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {
-    [DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private string Filepath;
-
-        internal virtual System.Windows.Forms.ComboBox ComboBox72 { get; set; }
-
         private void ComboBox72_SelectedIndexChanged(object sender, EventArgs e)
         {
             try

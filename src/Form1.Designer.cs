@@ -8,7 +8,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
     [DesignerGenerated]
     public partial class Form1 : Form
     {
-        private IContainer components;
         private TabControl _TabControl1;
         private TabPage _TabPage1;
         private TabPage _TabPage2;

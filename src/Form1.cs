@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace RE6_Save_Editor_PS3___PelraRix
@@ -7,6 +8,12 @@ namespace RE6_Save_Editor_PS3___PelraRix
         public Form1()
         {
             InitializeComponent();
+        }
+
+        [STAThread]
+        private static void Main()
+        {
+            Application.Run(new Form1());
         }
     }
 }
