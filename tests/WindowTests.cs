@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using RE6_Save_Editor_PS3___PelraRix;
+using Xunit;
+
+namespace SaveEditor.Tests
+{
+    public class WindowTests
+    {
+        private static IEnumerable<int> Numbers(int first, int last)
+        {
+            return Enumerable.Range(first, last - first + 1);
+        }
+
+        // Combo number -> the offset its handler writes.
+        private static readonly Dictionary<int, long> WeaponCombos = new Dictionary<int, long>
+        {
+            [1] = 19252, [2] = 19352, [3] = 19240, [4] = 19236, [5] = 19348, [6] = 19356, [7] = 19352, [8] = 19364,
+            [9] = 19476, [10] = 19468, [11] = 19464, [12] = 19460, [13] = 19588, [14] = 19580, [15] = 19576, [16] = 19572,
+            [49] = 19700, [50] = 19692, [51] = 19688, [52] = 19684, [53] = 19812, [54] = 19804, [55] = 19800, [56] = 19796,
+            [57] = 19924, [58] = 19916, [59] = 19912, [60] = 19908,
+        };
+
+        private static readonly Dictionary<int, long> SlotCombos = new Dictionary<int, long>
+        {
+            [25] = 1903, [26] = 1919, [27] = 1903, [28] = 1903, [29] = 1903, [30] = 1903,
+            [31] = 1903, [32] = 1903, [33] = 1919, [34] = 1903, [35] = 1903, [36] = 1903,
+            [61] = 12935, [62] = 12939, [63] = 12955, [64] = 12943, [65] = 12959, [66] = 12947, [67] = 12963, [68] = 12951,
+            [69] = 12899, [70] = 12903, [71] = 12923, [72] = 12907, [73] = 12919, [74] = 12927, [75] = 12915, [76] = 12911,
+        };
+
+        static WindowTests()
+        {
+            foreach (var number in Numbers(37, 48))
+                SlotCombos[number] = 1995 - 4 * (number - 37);
+        }
+
+        [Fact]
+        public void AWeaponChoiceWritesItsTwoBytes()
+        {
+            using (var save = new Save())
+            {
+                foreach (var combo in WeaponCombos)
+                {
+                    var box = save.Find<ComboBox>("ComboBox" + combo.Key);
+                    box.SelectedIndex = 1;
+                    Assert.Equal(new byte[] { 0x01, 0x01 }, save.Bytes(combo.Value, 2));
+                    if (box.Items.Count == 29)
+                    {
+                        box.SelectedIndex = 28;
+                        Assert.Equal(new byte[] { 0x26, 0x01 }, save.Bytes(combo.Value, 2));
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void ASlotChoiceWritesItsValueWithTheRepeatedOneAt67And68()
+        {
+            using (var save = new Save())
+            {
+                foreach (var combo in SlotCombos)
+                {
+                    var box = save.Find<ComboBox>("ComboBox" + combo.Key);
+                    var choices = combo.Key <= 36
+                        ? new[] { (96, 0x60), (68, 0x44), (67, 0x43) }
+                        : new[] { (97, 0x60), (68, 0x43), (69, 0x44), (67, 0x43) };
+                    foreach (var (index, value) in choices)
+                    {
+                        box.SelectedIndex = index;
+                        Assert.True(save.Bytes(combo.Value, 1)[0] == value, $"ComboBox{combo.Key} choice {index}");
+                    }
+                }
+            }
+        }
+
+        private static void AssertTicking(Save save, string box, long offset, byte[] expected)
+        {
+            save.Find<CheckBox>(box).Checked = true;
+            Assert.True(expected.SequenceEqual(save.Bytes(offset, expected.Length)), box);
+        }
+
+        [Fact]
+        public void TickingAnInfiniteClipBoxWritesIt()
+        {
+            var clips = new Dictionary<int, long>
+            {
+                [11] = 19254, [12] = 19354, [13] = 19238, [14] = 19242, [15] = 19366, [16] = 19354, [17] = 19350, [18] = 19358,
+                [19] = 19470, [20] = 19462, [21] = 19466, [22] = 19478, [23] = 19578, [24] = 19574, [25] = 19590, [26] = 19582,
+                [27] = 19694, [28] = 19702, [29] = 19690, [30] = 19686, [31] = 19806, [32] = 19814, [33] = 19802, [34] = 19798,
+                [35] = 19918, [36] = 19926, [37] = 19914, [38] = 19910,
+            };
+            foreach (var clip in clips)
+                using (var save = new Save())
+                    AssertTicking(save, "CheckBox" + clip.Key, clip.Value, new byte[] { 0x30, 0x75 });
+        }
+
+        [Fact]
+        public void TickingAModeBoxFills160BytesWith99()
+        {
+            using (var save = new Save())
+                foreach (var (box, offset) in new[] { (4, 13480L), (5, 13160L), (7, 13320L), (9, 13640L) })
+                    AssertTicking(save, "CheckBox" + box, offset, Enumerable.Repeat((byte)0x63, 160).ToArray());
+        }
+
+        [Fact]
+        public void TickingAnAmmoBoxWritesItsCount()
+        {
+            var bigEndian = new byte[] { 0x00, 0x98, 0x96, 0x7F };
+            using (var save = new Save())
+            {
+                foreach (var (box, offset) in new[] { (3, 8740L), (6, 8652L), (8, 8960L), (10, 8864L) })
+                    AssertTicking(save, "CheckBox" + box, offset, bigEndian);
+                AssertTicking(save, "CheckBox2", 9056, new byte[] { 0x7F, 0x96, 0x98, 0x00 });
+                AssertTicking(save, "CheckBox1", 2424, new byte[] { 0xFF, 0xFF, 0xFF, 0xFF });
+            }
+        }
+
+        [Fact]
+        public void EveryControlSitsOnAPageAloneWithItsChoices()
+        {
+            var items = WeaponCombos.Keys.Where(n => n >= 9 && n <= 12 || n >= 49).ToDictionary(n => n, n => 29);
+            foreach (var number in SlotCombos.Keys)
+                items[number] = number <= 36 ? 97 : 98;
+            var counters = new Dictionary<int, decimal> { [1] = int.MaxValue, [2] = int.MaxValue, [3] = int.MaxValue, [22] = int.MaxValue, [23] = int.MaxValue,
+                [4] = short.MaxValue, [5] = short.MaxValue, [8] = short.MaxValue, [12] = short.MaxValue };
+            var names = items.Keys.Select(n => "ComboBox" + n).Concat(Numbers(1, 38).Select(n => "CheckBox" + n))
+                .Concat(counters.Keys.Select(n => "NumericUpDown" + n)).Concat(Numbers(1, 13).Select(n => "ProgressBar" + n));
+            using (var save = new Save())
+            {
+                foreach (var name in names)
+                {
+                    var control = save.Find<Control>(name);
+                    Assert.True(save.Form.TabControl1.Contains(control) && control.Parent is TabPage || control.Parent is GroupBox, name);
+                    Assert.True(control.Parent.Controls.Cast<Control>().All(other => other == control || !other.Bounds.IntersectsWith(control.Bounds)), name);
+                }
+                foreach (var combo in items)
+                    Assert.True(save.Find<ComboBox>("ComboBox" + combo.Key).Items.Count == combo.Value, "ComboBox" + combo.Key);
+                foreach (var counter in counters)
+                    Assert.Equal(counter.Value, save.Find<NumericUpDown>("NumericUpDown" + counter.Key).Maximum);
+            }
+        }
+
+        [Fact]
+        public void WithNoSaveOpenAChoiceWritesNothingAndThrowsNothing()
+        {
+            using (var form = new Form1())
+                foreach (var number in Numbers(1, 76))
+                {
+                    var box = (ComboBox)form.Controls.Find("ComboBox" + number, true).Single();
+                    box.SelectedIndex = box.Items.Count - 1;
+                }
+        }
+    }
+}
