@@ -150,7 +150,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 NumericUpDown5.Value = Reader.ReadInt16();
                 Reader.Position = 19906L;
                 pildorasada = Conversions.ToString(Reader.Position);
-                NumericUpDown6.Value = Reader.ReadInt16();
+                NumericUpDown8.Value = Reader.ReadInt16();
                 Reader.Position = 13144L;
                 supervivientes = Conversions.ToString(Reader.Position);
                 NumericUpDown22.Value = Reader.ReadInt32();
@@ -199,7 +199,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 Writer.WriteInt16(Convert.ToInt16(NumericUpDown5.Value));
 
                 Writer.Position = Conversions.ToLong(pildorasada);
-                Writer.WriteInt16(Convert.ToInt16(NumericUpDown6.Value));
+                Writer.WriteInt16(Convert.ToInt16(NumericUpDown8.Value));
 
                 Writer.Position = Conversions.ToLong(supervivientes);
                 Writer.WriteInt32(Convert.ToInt32(NumericUpDown22.Value));
