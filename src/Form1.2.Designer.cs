@@ -332,7 +332,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             this.TabControl1.Controls.Add(this.TabPage9);
             this.TabControl1.Controls.Add(this.TabPage10);
             this.TabControl1.Controls.Add(this.TabPage11);
-            this.TabControl1.Location = new System.Drawing.Point(0, 0);
+            this.TabControl1.Location = new System.Drawing.Point(0, 96);
             this.TabControl1.Margin = new System.Windows.Forms.Padding(0);
             this.TabControl1.Name = "TabControl1";
             this.TabControl1.SelectedIndex = 0;
@@ -478,7 +478,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // Label7
             // 
             this.Label7.AutoSize = true;
-            this.Label7.Location = new System.Drawing.Point(17, 310);
+            this.Label7.Location = new System.Drawing.Point(17, 203);
             this.Label7.Margin = new System.Windows.Forms.Padding(0, 0, 0, 16);
             this.Label7.Name = "Label7";
             this.Label7.Size = new System.Drawing.Size(83, 17);
@@ -585,7 +585,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             "97-38",
             "98-39",
             "99-40"});
-            this.ComboBox3.Location = new System.Drawing.Point(20, 331);
+            this.ComboBox3.Location = new System.Drawing.Point(20, 224);
             this.ComboBox3.Margin = new System.Windows.Forms.Padding(3, 3, 3, 8);
             this.ComboBox3.Name = "ComboBox3";
             this.ComboBox3.Size = new System.Drawing.Size(150, 21);
@@ -595,7 +595,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // Label9
             // 
             this.Label9.AutoSize = true;
-            this.Label9.Location = new System.Drawing.Point(17, 366);
+            this.Label9.Location = new System.Drawing.Point(183, 203);
             this.Label9.Margin = new System.Windows.Forms.Padding(0, 0, 0, 16);
             this.Label9.Name = "Label9";
             this.Label9.Size = new System.Drawing.Size(77, 17);
@@ -704,7 +704,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             "97-46",
             "98-46",
             "99-47"});
-            this.ComboBox4.Location = new System.Drawing.Point(20, 387);
+            this.ComboBox4.Location = new System.Drawing.Point(186, 224);
             this.ComboBox4.Name = "ComboBox4";
             this.ComboBox4.Size = new System.Drawing.Size(150, 21);
             this.ComboBox4.TabIndex = 7;
@@ -713,7 +713,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // Label10
             // 
             this.Label10.AutoSize = true;
-            this.Label10.Location = new System.Drawing.Point(17, 310);
+            this.Label10.Location = new System.Drawing.Point(183, 144);
             this.Label10.Margin = new System.Windows.Forms.Padding(0, 0, 0, 16);
             this.Label10.Name = "Label10";
             this.Label10.Size = new System.Drawing.Size(63, 17);
@@ -722,7 +722,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // 
             // NumericUpDown6
             // 
-            this.NumericUpDown6.Location = new System.Drawing.Point(20, 331);
+            this.NumericUpDown6.Location = new System.Drawing.Point(186, 165);
             this.NumericUpDown6.Margin = new System.Windows.Forms.Padding(3, 3, 3, 8);
             this.NumericUpDown6.Maximum = new decimal(new int[] {
             100,
@@ -746,7 +746,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // Label11
             // 
             this.Label11.AutoSize = true;
-            this.Label11.Location = new System.Drawing.Point(17, 254);
+            this.Label11.Location = new System.Drawing.Point(17, 26);
             this.Label11.Margin = new System.Windows.Forms.Padding(0, 0, 0, 16);
             this.Label11.Name = "Label11";
             this.Label11.Size = new System.Drawing.Size(75, 17);
@@ -755,7 +755,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // 
             // NumericUpDown7
             // 
-            this.NumericUpDown7.Location = new System.Drawing.Point(20, 275);
+            this.NumericUpDown7.Location = new System.Drawing.Point(20, 47);
             this.NumericUpDown7.Margin = new System.Windows.Forms.Padding(3, 3, 3, 8);
             this.NumericUpDown7.Maximum = new decimal(new int[] {
             5000,
@@ -971,7 +971,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             this.Button1.AllowDrop = true;
             this.Button1.BackColor = System.Drawing.SystemColors.ControlLight;
             this.Button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.Button1.Location = new System.Drawing.Point(20, 365);
+            this.Button1.Location = new System.Drawing.Point(20, 461);
             this.Button1.Name = "Button1";
             this.Button1.Size = new System.Drawing.Size(150, 70);
             this.Button1.TabIndex = 3;
@@ -984,7 +984,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             this.Button2.AllowDrop = true;
             this.Button2.BackColor = System.Drawing.SystemColors.ControlLight;
             this.Button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.Button2.Location = new System.Drawing.Point(190, 365);
+            this.Button2.Location = new System.Drawing.Point(190, 461);
             this.Button2.Name = "Button2";
             this.Button2.Size = new System.Drawing.Size(150, 70);
             this.Button2.TabIndex = 4;
@@ -1277,7 +1277,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // Label39
             // 
             this.Label39.AutoSize = true;
-            this.Label39.Location = new System.Drawing.Point(17, 254);
+            this.Label39.Location = new System.Drawing.Point(17, 26);
             this.Label39.Margin = new System.Windows.Forms.Padding(0, 0, 0, 16);
             this.Label39.Name = "Label39";
             this.Label39.Size = new System.Drawing.Size(44, 17);
@@ -1304,7 +1304,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             "13",
             "14",
             "15"});
-            this.ComboBox18.Location = new System.Drawing.Point(20, 275);
+            this.ComboBox18.Location = new System.Drawing.Point(20, 47);
             this.ComboBox18.Margin = new System.Windows.Forms.Padding(3, 3, 3, 8);
             this.ComboBox18.Name = "ComboBox18";
             this.ComboBox18.Size = new System.Drawing.Size(150, 21);
@@ -1314,7 +1314,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // Label40
             // 
             this.Label40.AutoSize = true;
-            this.Label40.Location = new System.Drawing.Point(17, 310);
+            this.Label40.Location = new System.Drawing.Point(183, 144);
             this.Label40.Margin = new System.Windows.Forms.Padding(0, 0, 0, 16);
             this.Label40.Name = "Label40";
             this.Label40.Size = new System.Drawing.Size(44, 17);
@@ -1341,7 +1341,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             "13",
             "14",
             "15"});
-            this.ComboBox19.Location = new System.Drawing.Point(20, 331);
+            this.ComboBox19.Location = new System.Drawing.Point(186, 165);
             this.ComboBox19.Margin = new System.Windows.Forms.Padding(3, 3, 3, 8);
             this.ComboBox19.Name = "ComboBox19";
             this.ComboBox19.Size = new System.Drawing.Size(150, 21);
@@ -1351,7 +1351,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // Label41
             // 
             this.Label41.AutoSize = true;
-            this.Label41.Location = new System.Drawing.Point(17, 366);
+            this.Label41.Location = new System.Drawing.Point(17, 203);
             this.Label41.Margin = new System.Windows.Forms.Padding(0, 0, 0, 16);
             this.Label41.Name = "Label41";
             this.Label41.Size = new System.Drawing.Size(66, 17);
@@ -1378,7 +1378,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             "13",
             "14",
             "15"});
-            this.ComboBox20.Location = new System.Drawing.Point(20, 387);
+            this.ComboBox20.Location = new System.Drawing.Point(20, 224);
             this.ComboBox20.Name = "ComboBox20";
             this.ComboBox20.Size = new System.Drawing.Size(150, 21);
             this.ComboBox20.TabIndex = 19;
@@ -1387,7 +1387,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             // Label42
             // 
             this.Label42.AutoSize = true;
-            this.Label42.Location = new System.Drawing.Point(17, 310);
+            this.Label42.Location = new System.Drawing.Point(17, 85);
             this.Label42.Margin = new System.Windows.Forms.Padding(0, 0, 0, 16);
             this.Label42.Name = "Label42";
             this.Label42.Size = new System.Drawing.Size(44, 17);
@@ -3405,7 +3405,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Gainsboro;
-            this.ClientSize = new System.Drawing.Size(568, 452);
+            this.ClientSize = new System.Drawing.Size(568, 548);
             this.Controls.Add(this.PictureBox1);
             this.Controls.Add(this.PictureBox2);
             this.Controls.Add(this.Button2);

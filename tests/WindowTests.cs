@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using RE6_Save_Editor_PS3___PelraRix;
@@ -118,6 +119,11 @@ namespace SaveEditor.Tests
             }
         }
 
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
+        }
+
         [Fact]
         public void EveryControlSitsOnAPageAloneWithItsChoices()
         {
@@ -134,8 +140,36 @@ namespace SaveEditor.Tests
                 {
                     var control = save.Find<Control>(name);
                     Assert.True(save.Form.TabControl1.Contains(control) && control.Parent is TabPage || control.Parent is GroupBox, name);
-                    Assert.True(control.Parent.Controls.Cast<Control>().All(other => other == control || !other.Bounds.IntersectsWith(control.Bounds)), name);
                 }
+                var form = save.Form;
+                var above = new Control[] { form.Button1, form.Button2, form.PictureBox1, form.PictureBox2 };
+                // Mono lays out a tab control's headers and pages only once it has been shown.
+                form.Show();
+                foreach (TabPage page in form.TabControl1.TabPages)
+                    form.TabControl1.SelectedTab = page;
+                Func<Control, Rectangle, Rectangle> onForm = (parent, bounds) =>
+                {
+                    for (var at = parent; at != form; at = at.Parent)
+                        bounds.Offset(at.Location);
+                    return bounds;
+                };
+                var faults = new List<string>();
+                foreach (var tabs in new[] { form.TabControl1, form.TabControl2, form.TabControl3 })
+                    for (var index = 0; index < tabs.TabCount; index++)
+                        if (above.Any(top => top.Bounds.IntersectsWith(onForm(tabs, tabs.GetTabRect(index)))))
+                            faults.Add(tabs.TabPages[index].Text + " header is covered");
+                var shown = new[] { typeof(Label), typeof(ComboBox), typeof(CheckBox), typeof(NumericUpDown), typeof(ProgressBar) };
+                foreach (var control in Descendants(form).Where(c => (c.Parent is TabPage || c.Parent is GroupBox) && shown.Contains(c.GetType())))
+                {
+                    if (above.Any(top => top.Bounds.IntersectsWith(onForm(control.Parent, control.Bounds))))
+                        faults.Add(control.Name + " is covered");
+                    if (!control.Parent.ClientRectangle.Contains(control.Bounds))
+                        faults.Add(control.Name + " is outside " + control.Parent.Name);
+                    foreach (Control other in control.Parent.Controls)
+                        if (other != control && other.Bounds.IntersectsWith(control.Bounds))
+                            faults.Add(control.Name + " overlaps " + other.Name);
+                }
+                Assert.True(faults.Count == 0, string.Join("\n", faults));
                 foreach (var combo in items)
                     Assert.True(save.Find<ComboBox>("ComboBox" + combo.Key).Items.Count == combo.Value, "ComboBox" + combo.Key);
                 foreach (var counter in counters)
