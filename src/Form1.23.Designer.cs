@@ -32,20 +32,21 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox7_CheckedChanged(object sender, EventArgs e)
         {
-            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (CheckBox7.Checked == true)
-            {
-                writer.Position = 13320L;
-                writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
-            }
+            FillWith99(CheckBox7, 13320L);
         }
 
         private void CheckBox9_CheckedChanged(object sender, EventArgs e)
         {
+            FillWith99(CheckBox9, 13640L);
+        }
+
+        // Writes 160 bytes of 99 at the offset, as CheckBox5_CheckedChanged does, when the box is ticked.
+        private void FillWith99(CheckBox box, long offset)
+        {
             Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (CheckBox9.Checked == true)
+            if (box.Checked == true)
             {
-                writer.Position = 13640L;
+                writer.Position = offset;
                 writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
             }
         }

@@ -43,54 +43,30 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
 	private void ComboBox63_SelectedIndexChanged(object sender, global::System.EventArgs e)
 		{
-			try
-			{
-				global::PackageIO.Writer writer = new global::PackageIO.Writer(this.Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
-				int index = this.ComboBox63.SelectedIndex;
-				if (index >= 0 && index <= 97)
-				{
-					int value = index <= 67 ? index : index - 1;
-					writer.Position = 0x329BL;
-					writer.WriteHex(value.ToString("X2"));
-				}
-			}
-			catch (global::System.Exception ex)
-			{
-				ProjectData.SetProjectError(ex);
-				ProjectData.ClearProjectError();
-			}
+			this.WriteSlotChoice(this.ComboBox63, 0x329BL);
 		}
 
 	private void ComboBox65_SelectedIndexChanged(object sender, global::System.EventArgs e)
 		{
-			try
-			{
-				global::PackageIO.Writer writer = new global::PackageIO.Writer(this.Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
-				int index = this.ComboBox65.SelectedIndex;
-				if (index >= 0 && index <= 97)
-				{
-					int value = index <= 67 ? index : index - 1;
-					writer.Position = 0x329FL;
-					writer.WriteHex(value.ToString("X2"));
-				}
-			}
-			catch (global::System.Exception ex)
-			{
-				ProjectData.SetProjectError(ex);
-				ProjectData.ClearProjectError();
-			}
+			this.WriteSlotChoice(this.ComboBox65, 0x329FL);
 		}
 
 	private void ComboBox67_SelectedIndexChanged(object sender, global::System.EventArgs e)
 		{
+			this.WriteSlotChoice(this.ComboBox67, 0x32A3L);
+		}
+
+	// Writes the box's choice at the offset the way ComboBox62_SelectedIndexChanged does.
+	private void WriteSlotChoice(global::System.Windows.Forms.ComboBox box, long offset)
+		{
 			try
 			{
 				global::PackageIO.Writer writer = new global::PackageIO.Writer(this.Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
-				int index = this.ComboBox67.SelectedIndex;
+				int index = box.SelectedIndex;
 				if (index >= 0 && index <= 97)
 				{
 					int value = index <= 67 ? index : index - 1;
-					writer.Position = 0x32A3L;
+					writer.Position = offset;
 					writer.WriteHex(value.ToString("X2"));
 				}
 			}
