@@ -356,152 +356,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox21.SelectedIndex == 68)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("43");
+                    PackWriter.WriteHex("44");
                 }
                 else if (ComboBox21.SelectedIndex == 69)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("44");
+                    PackWriter.WriteHex("45");
                 }
                 else if (ComboBox21.SelectedIndex == 70)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("45");
+                    PackWriter.WriteHex("46");
                 }
                 else if (ComboBox21.SelectedIndex == 71)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("46");
+                    PackWriter.WriteHex("47");
                 }
                 else if (ComboBox21.SelectedIndex == 72)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("47");
+                    PackWriter.WriteHex("48");
                 }
                 else if (ComboBox21.SelectedIndex == 73)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("48");
+                    PackWriter.WriteHex("49");
                 }
                 else if (ComboBox21.SelectedIndex == 74)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("49");
+                    PackWriter.WriteHex("4A");
                 }
                 else if (ComboBox21.SelectedIndex == 75)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("4A");
+                    PackWriter.WriteHex("4B");
                 }
                 else if (ComboBox21.SelectedIndex == 76)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("4B");
+                    PackWriter.WriteHex("4C");
                 }
                 else if (ComboBox21.SelectedIndex == 77)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("4C");
+                    PackWriter.WriteHex("4D");
                 }
                 else if (ComboBox21.SelectedIndex == 78)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("4D");
+                    PackWriter.WriteHex("4E");
                 }
                 else if (ComboBox21.SelectedIndex == 79)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("4E");
+                    PackWriter.WriteHex("4F");
                 }
                 else if (ComboBox21.SelectedIndex == 80)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("4F");
+                    PackWriter.WriteHex("50");
                 }
                 else if (ComboBox21.SelectedIndex == 81)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("50");
+                    PackWriter.WriteHex("51");
                 }
                 else if (ComboBox21.SelectedIndex == 82)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("51");
+                    PackWriter.WriteHex("52");
                 }
                 else if (ComboBox21.SelectedIndex == 83)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("52");
+                    PackWriter.WriteHex("53");
                 }
                 else if (ComboBox21.SelectedIndex == 84)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("53");
+                    PackWriter.WriteHex("54");
                 }
                 else if (ComboBox21.SelectedIndex == 85)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("54");
+                    PackWriter.WriteHex("55");
                 }
                 else if (ComboBox21.SelectedIndex == 86)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("55");
+                    PackWriter.WriteHex("56");
                 }
                 else if (ComboBox21.SelectedIndex == 87)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("56");
+                    PackWriter.WriteHex("57");
                 }
                 else if (ComboBox21.SelectedIndex == 88)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("57");
+                    PackWriter.WriteHex("58");
                 }
                 else if (ComboBox21.SelectedIndex == 89)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("58");
+                    PackWriter.WriteHex("59");
                 }
                 else if (ComboBox21.SelectedIndex == 90)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("59");
+                    PackWriter.WriteHex("5A");
                 }
                 else if (ComboBox21.SelectedIndex == 91)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("5A");
+                    PackWriter.WriteHex("5B");
                 }
                 else if (ComboBox21.SelectedIndex == 92)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("5B");
+                    PackWriter.WriteHex("5C");
                 }
                 else if (ComboBox21.SelectedIndex == 93)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("5C");
+                    PackWriter.WriteHex("5D");
                 }
                 else if (ComboBox21.SelectedIndex == 94)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("5D");
+                    PackWriter.WriteHex("5E");
                 }
                 else if (ComboBox21.SelectedIndex == 95)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("5E");
+                    PackWriter.WriteHex("5F");
                 }
                 else if (ComboBox21.SelectedIndex == 96)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("5F");
+                    PackWriter.WriteHex("60");
                 }
                 else if (ComboBox21.SelectedIndex == 97)
                 {
                     PackWriter.Position = 2375L;
-                    PackWriter.WriteHex("60");
+                    PackWriter.WriteHex("61");
                 }
             }
             catch (Exception ex)

@@ -318,151 +318,151 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 }
                 else if (ComboBox24.SelectedIndex == 68)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("43");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("44");
 
                 }
                 else if (ComboBox24.SelectedIndex == 69)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("44");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("45");
 
                 }
                 else if (ComboBox24.SelectedIndex == 70)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("45");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("46");
 
                 }
                 else if (ComboBox24.SelectedIndex == 71)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("46");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("47");
 
                 }
                 else if (ComboBox24.SelectedIndex == 72)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("47");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("48");
 
                 }
                 else if (ComboBox24.SelectedIndex == 73)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("48");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("49");
 
                 }
                 else if (ComboBox24.SelectedIndex == 74)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("49");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4A");
 
                 }
                 else if (ComboBox24.SelectedIndex == 75)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4A");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4B");
 
                 }
                 else if (ComboBox24.SelectedIndex == 76)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4B");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4C");
 
                 }
                 else if (ComboBox24.SelectedIndex == 77)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4C");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4D");
 
                 }
                 else if (ComboBox24.SelectedIndex == 78)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4D");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4E");
 
                 }
                 else if (ComboBox24.SelectedIndex == 79)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4E");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4F");
 
                 }
                 else if (ComboBox24.SelectedIndex == 80)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("4F");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("50");
 
                 }
                 else if (ComboBox24.SelectedIndex == 81)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("50");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("51");
 
                 }
                 else if (ComboBox24.SelectedIndex == 82)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("51");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("52");
 
                 }
                 else if (ComboBox24.SelectedIndex == 83)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("52");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("53");
 
                 }
                 else if (ComboBox24.SelectedIndex == 84)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("53");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("54");
 
                 }
                 else if (ComboBox24.SelectedIndex == 85)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("54");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("55");
 
                 }
                 else if (ComboBox24.SelectedIndex == 86)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("55");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("56");
 
                 }
                 else if (ComboBox24.SelectedIndex == 87)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("56");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("57");
 
                 }
                 else if (ComboBox24.SelectedIndex == 88)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("57");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("58");
 
                 }
                 else if (ComboBox24.SelectedIndex == 89)
                 {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("58");
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("59");
                 }
                 else if (ComboBox24.SelectedIndex == 90)
-                {
-                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("59");
-
-                }
-                else if (ComboBox24.SelectedIndex == 91)
                 {
                     pkgWriter.Position = 0x96B; pkgWriter.WriteHex("5A");
 
                 }
-                else if (ComboBox24.SelectedIndex == 92)
+                else if (ComboBox24.SelectedIndex == 91)
                 {
                     pkgWriter.Position = 0x96B; pkgWriter.WriteHex("5B");
 
                 }
-                else if (ComboBox24.SelectedIndex == 93)
+                else if (ComboBox24.SelectedIndex == 92)
                 {
                     pkgWriter.Position = 0x96B; pkgWriter.WriteHex("5C");
 
                 }
-                else if (ComboBox24.SelectedIndex == 94)
+                else if (ComboBox24.SelectedIndex == 93)
                 {
                     pkgWriter.Position = 0x96B; pkgWriter.WriteHex("5D");
 
                 }
-                else if (ComboBox24.SelectedIndex == 95)
+                else if (ComboBox24.SelectedIndex == 94)
                 {
                     pkgWriter.Position = 0x96B; pkgWriter.WriteHex("5E");
 
                 }
-                else if (ComboBox24.SelectedIndex == 96)
+                else if (ComboBox24.SelectedIndex == 95)
                 {
                     pkgWriter.Position = 0x96B; pkgWriter.WriteHex("5F");
 
                 }
-                else if (ComboBox24.SelectedIndex == 97)
+                else if (ComboBox24.SelectedIndex == 96)
                 {
                     pkgWriter.Position = 0x96B; pkgWriter.WriteHex("60");
+
+                }
+                else if (ComboBox24.SelectedIndex == 97)
+                {
+                    pkgWriter.Position = 0x96B; pkgWriter.WriteHex("61");
                 }
 
             }

@@ -284,123 +284,123 @@ namespace RE6_Save_Editor_PS3___PelraRix
 																																																																							} else {
 																																																																								if (ComboBox47.SelectedIndex == 68) {
 																																																																									writer.Position = 1955L;
-																																																																									writer.WriteHex("43");
+																																																																									writer.WriteHex("44");
 																																																																								} else {
 																																																																									if (ComboBox47.SelectedIndex == 69) {
 																																																																										writer.Position = 1955L;
-																																																																										writer.WriteHex("44");
+																																																																										writer.WriteHex("45");
 																																																																									} else {
 																																																																										if (ComboBox47.SelectedIndex == 70) {
 																																																																											writer.Position = 1955L;
-																																																																											writer.WriteHex("45");
+																																																																											writer.WriteHex("46");
 																																																																										} else {
 																																																																											if (ComboBox47.SelectedIndex == 71) {
 																																																																												writer.Position = 1955L;
-																																																																												writer.WriteHex("46");
+																																																																												writer.WriteHex("47");
 																																																																											} else {
 																																																																												if (ComboBox47.SelectedIndex == 72) {
 																																																																													writer.Position = 1955L;
-																																																																													writer.WriteHex("47");
+																																																																													writer.WriteHex("48");
 																																																																												} else {
 																																																																													if (ComboBox47.SelectedIndex == 73) {
 																																																																														writer.Position = 1955L;
-																																																																														writer.WriteHex("48");
+																																																																														writer.WriteHex("49");
 																																																																													} else {
 																																																																														if (ComboBox47.SelectedIndex == 74) {
 																																																																															writer.Position = 1955L;
-																																																																															writer.WriteHex("49");
+																																																																															writer.WriteHex("4A");
 																																																																														} else {
 																																																																															if (ComboBox47.SelectedIndex == 75) {
 																																																																																writer.Position = 1955L;
-																																																																																writer.WriteHex("4A");
+																																																																																writer.WriteHex("4B");
 																																																																															} else {
 																																																																																if (ComboBox47.SelectedIndex == 76) {
 																																																																																	writer.Position = 1955L;
-																																																																																	writer.WriteHex("4B");
+																																																																																	writer.WriteHex("4C");
 																																																																																} else {
 																																																																																	if (ComboBox47.SelectedIndex == 77) {
 																																																																																		writer.Position = 1955L;
-																																																																																		writer.WriteHex("4C");
+																																																																																		writer.WriteHex("4D");
 																																																																																	} else {
 																																																																																		if (ComboBox47.SelectedIndex == 78) {
 																																																																																			writer.Position = 1955L;
-																																																																																			writer.WriteHex("4D");
+																																																																																			writer.WriteHex("4E");
 																																																																																		} else {
 																																																																																			if (ComboBox47.SelectedIndex == 79) {
 																																																																																				writer.Position = 1955L;
-																																																																																				writer.WriteHex("4E");
+																																																																																				writer.WriteHex("4F");
 																																																																																			} else {
 																																																																																				if (ComboBox47.SelectedIndex == 80) {
 																																																																																					writer.Position = 1955L;
-																																																																																					writer.WriteHex("4F");
+																																																																																					writer.WriteHex("50");
 																																																																																				} else {
 																																																																																					if (ComboBox47.SelectedIndex == 81) {
 																																																																																						writer.Position = 1955L;
-																																																																																						writer.WriteHex("50");
+																																																																																						writer.WriteHex("51");
 																																																																																					} else {
 																																																																																						if (ComboBox47.SelectedIndex == 82) {
 																																																																																							writer.Position = 1955L;
-																																																																																							writer.WriteHex("51");
+																																																																																							writer.WriteHex("52");
 																																																																																						} else {
 																																																																																							if (ComboBox47.SelectedIndex == 83) {
 																																																																																								writer.Position = 1955L;
-																																																																																								writer.WriteHex("52");
+																																																																																								writer.WriteHex("53");
 																																																																																							} else {
 																																																																																								if (ComboBox47.SelectedIndex == 84) {
 																																																																																									writer.Position = 1955L;
-																																																																																									writer.WriteHex("53");
+																																																																																									writer.WriteHex("54");
 																																																																																								} else {
 																																																																																									if (ComboBox47.SelectedIndex == 85) {
 																																																																																										writer.Position = 1955L;
-																																																																																										writer.WriteHex("54");
+																																																																																										writer.WriteHex("55");
 																																																																																									} else {
 																																																																																										if (ComboBox47.SelectedIndex == 86) {
 																																																																																											writer.Position = 1955L;
-																																																																																											writer.WriteHex("55");
+																																																																																											writer.WriteHex("56");
 																																																																																										} else {
 																																																																																											if (ComboBox47.SelectedIndex == 87) {
 																																																																																												writer.Position = 1955L;
-																																																																																												writer.WriteHex("56");
+																																																																																												writer.WriteHex("57");
 																																																																																											} else {
 																																																																																												if (ComboBox47.SelectedIndex == 88) {
 																																																																																													writer.Position = 1955L;
-																																																																																													writer.WriteHex("57");
+																																																																																													writer.WriteHex("58");
 																																																																																												} else {
 																																																																																													if (ComboBox47.SelectedIndex == 89) {
 																																																																																														writer.Position = 1955L;
-																																																																																														writer.WriteHex("58");
+																																																																																														writer.WriteHex("59");
 																																																																																													} else {
 																																																																																														if (ComboBox47.SelectedIndex == 90) {
 																																																																																															writer.Position = 1955L;
-																																																																																															writer.WriteHex("59");
+																																																																																															writer.WriteHex("5A");
 																																																																																														} else {
 																																																																																															if (ComboBox47.SelectedIndex == 91) {
 																																																																																																writer.Position = 1955L;
-																																																																																																writer.WriteHex("5A");
+																																																																																																writer.WriteHex("5B");
 																																																																																															} else {
 																																																																																																if (ComboBox47.SelectedIndex == 92) {
 																																																																																																	writer.Position = 1955L;
-																																																																																																	writer.WriteHex("5B");
+																																																																																																	writer.WriteHex("5C");
 																																																																																																} else {
 																																																																																																	if (ComboBox47.SelectedIndex == 93) {
 																																																																																																		writer.Position = 1955L;
-																																																																																																		writer.WriteHex("5C");
+																																																																																																		writer.WriteHex("5D");
 																																																																																																	} else {
 																																																																																																		if (ComboBox47.SelectedIndex == 94) {
 																																																																																																			writer.Position = 1955L;
-																																																																																																			writer.WriteHex("5D");
+																																																																																																			writer.WriteHex("5E");
 																																																																																																		} else {
 																																																																																																			if (ComboBox47.SelectedIndex == 95) {
 																																																																																																				writer.Position = 1955L;
-																																																																																																				writer.WriteHex("5E");
+																																																																																																				writer.WriteHex("5F");
 																																																																																																			} else {
 																																																																																																				if (ComboBox47.SelectedIndex == 96) {
 																																																																																																					writer.Position = 1955L;
-																																																																																																					writer.WriteHex("5F");
+																																																																																																					writer.WriteHex("60");
 																																																																																																				} else {
 																																																																																																					if (ComboBox47.SelectedIndex == 97) {
 																																																																																																						writer.Position = 1955L;
-																																																																																																						writer.WriteHex("60");
+																																																																																																						writer.WriteHex("61");
 																																																																																																					}
 																																																																																																				}
 																																																																																																			}

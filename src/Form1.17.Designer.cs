@@ -18,8 +18,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 int index = ComboBox46.SelectedIndex;
                 if (index >= 0 && index <= 97)
                 {
-                    // Entries from 68 on are stored one lower; entries 67 and 68 share a value.
-                    int value = index <= 67 ? index : index - 1;
+                    int value = index;
                     Writer.Position = 1959L;
                     Writer.WriteHex(value.ToString("X2"));
                 }

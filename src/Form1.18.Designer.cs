@@ -358,152 +358,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox43.SelectedIndex == 68)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("43".ToString());
+                    writer.WriteHex("44".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 69)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("44".ToString());
+                    writer.WriteHex("45".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 70)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("45".ToString());
+                    writer.WriteHex("46".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 71)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("46".ToString());
+                    writer.WriteHex("47".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 72)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("47".ToString());
+                    writer.WriteHex("48".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 73)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("48".ToString());
+                    writer.WriteHex("49".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 74)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("49".ToString());
+                    writer.WriteHex("4A".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 75)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("4A".ToString());
+                    writer.WriteHex("4B".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 76)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("4B".ToString());
+                    writer.WriteHex("4C".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 77)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("4C".ToString());
+                    writer.WriteHex("4D".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 78)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("4D".ToString());
+                    writer.WriteHex("4E".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 79)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("4E".ToString());
+                    writer.WriteHex("4F".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 80)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("4F".ToString());
+                    writer.WriteHex("50".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 81)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("50".ToString());
+                    writer.WriteHex("51".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 82)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("51".ToString());
+                    writer.WriteHex("52".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 83)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("52".ToString());
+                    writer.WriteHex("53".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 84)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("53".ToString());
+                    writer.WriteHex("54".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 85)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("54".ToString());
+                    writer.WriteHex("55".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 86)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("55".ToString());
+                    writer.WriteHex("56".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 87)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("56".ToString());
+                    writer.WriteHex("57".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 88)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("57".ToString());
+                    writer.WriteHex("58".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 89)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("58".ToString());
+                    writer.WriteHex("59".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 90)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("59".ToString());
+                    writer.WriteHex("5A".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 91)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("5A".ToString());
+                    writer.WriteHex("5B".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 92)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("5B".ToString());
+                    writer.WriteHex("5C".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 93)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("5C".ToString());
+                    writer.WriteHex("5D".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 94)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("5D".ToString());
+                    writer.WriteHex("5E".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 95)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("5E".ToString());
+                    writer.WriteHex("5F".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 96)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("5F".ToString());
+                    writer.WriteHex("60".ToString());
                 }
                 else if (ComboBox43.SelectedIndex == 97)
                 {
                     writer.Position = 1971;
-                    writer.WriteHex("60".ToString());
+                    writer.WriteHex("61".ToString());
                 }
             }
             catch (Exception ex)

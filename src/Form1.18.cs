@@ -359,152 +359,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox48.SelectedIndex == 68)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("43");
+                    ChronoTriggerFix.WriteHex("44");
                 }
                 else if (ComboBox48.SelectedIndex == 69)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("44");
+                    ChronoTriggerFix.WriteHex("45");
                 }
                 else if (ComboBox48.SelectedIndex == 70)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("45");
+                    ChronoTriggerFix.WriteHex("46");
                 }
                 else if (ComboBox48.SelectedIndex == 71)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("46");
+                    ChronoTriggerFix.WriteHex("47");
                 }
                 else if (ComboBox48.SelectedIndex == 72)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("47");
+                    ChronoTriggerFix.WriteHex("48");
                 }
                 else if (ComboBox48.SelectedIndex == 73)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("48");
+                    ChronoTriggerFix.WriteHex("49");
                 }
                 else if (ComboBox48.SelectedIndex == 74)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("49");
+                    ChronoTriggerFix.WriteHex("4A");
                 }
                 else if (ComboBox48.SelectedIndex == 75)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("4A");
+                    ChronoTriggerFix.WriteHex("4B");
                 }
                 else if (ComboBox48.SelectedIndex == 76)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("4B");
+                    ChronoTriggerFix.WriteHex("4C");
                 }
                 else if (ComboBox48.SelectedIndex == 77)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("4C");
+                    ChronoTriggerFix.WriteHex("4D");
                 }
                 else if (ComboBox48.SelectedIndex == 78)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("4D");
+                    ChronoTriggerFix.WriteHex("4E");
                 }
                 else if (ComboBox48.SelectedIndex == 79)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("4E");
+                    ChronoTriggerFix.WriteHex("4F");
                 }
                 else if (ComboBox48.SelectedIndex == 80)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("4F");
+                    ChronoTriggerFix.WriteHex("50");
                 }
                 else if (ComboBox48.SelectedIndex == 81)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("50");
+                    ChronoTriggerFix.WriteHex("51");
                 }
                 else if (ComboBox48.SelectedIndex == 82)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("51");
+                    ChronoTriggerFix.WriteHex("52");
                 }
                 else if (ComboBox48.SelectedIndex == 83)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("52");
+                    ChronoTriggerFix.WriteHex("53");
                 }
                 else if (ComboBox48.SelectedIndex == 84)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("53");
+                    ChronoTriggerFix.WriteHex("54");
                 }
                 else if (ComboBox48.SelectedIndex == 85)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("54");
+                    ChronoTriggerFix.WriteHex("55");
                 }
                 else if (ComboBox48.SelectedIndex == 86)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("55");
+                    ChronoTriggerFix.WriteHex("56");
                 }
                 else if (ComboBox48.SelectedIndex == 87)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("56");
+                    ChronoTriggerFix.WriteHex("57");
                 }
                 else if (ComboBox48.SelectedIndex == 88)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("57");
+                    ChronoTriggerFix.WriteHex("58");
                 }
                 else if (ComboBox48.SelectedIndex == 89)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("58");
+                    ChronoTriggerFix.WriteHex("59");
                 }
                 else if (ComboBox48.SelectedIndex == 90)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("59");
+                    ChronoTriggerFix.WriteHex("5A");
                 }
                 else if (ComboBox48.SelectedIndex == 91)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("5A");
+                    ChronoTriggerFix.WriteHex("5B");
                 }
                 else if (ComboBox48.SelectedIndex == 92)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("5B");
+                    ChronoTriggerFix.WriteHex("5C");
                 }
                 else if (ComboBox48.SelectedIndex == 93)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("5C");
+                    ChronoTriggerFix.WriteHex("5D");
                 }
                 else if (ComboBox48.SelectedIndex == 94)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("5D");
+                    ChronoTriggerFix.WriteHex("5E");
                 }
                 else if (ComboBox48.SelectedIndex == 95)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("5E");
+                    ChronoTriggerFix.WriteHex("5F");
                 }
                 else if (ComboBox48.SelectedIndex == 96)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("5F");
+                    ChronoTriggerFix.WriteHex("60");
                 }
                 else if (ComboBox48.SelectedIndex == 97)
                 {
                     ChronoTriggerFix.Position = 1951L;
-                    ChronoTriggerFix.WriteHex("60");
+                    ChronoTriggerFix.WriteHex("61");
                 }
             }
             catch (Exception ex)

@@ -3607,7 +3607,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         internal System.Windows.Forms.Label Label47;
 
         // The choices of the slot combos, named in the order of ComboBox71's handler; the 97-choice
-        // combos leave out index 68, whose value the 98-choice list repeats.
+        // combos, whose handlers stop at 60, leave out the last.
         private static readonly object[] SlotChoices = new object[] {
             "Hunk",
             "Chris",
@@ -3707,7 +3707,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             "Jake 2",
             "Jake (Black Tank Top)",
             "Jake (Hoodie)"};
-        private static readonly object[] SlotChoices97 = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(SlotChoices, (choice, index) => index != 68));
+        private static readonly object[] SlotChoices97 = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Take(SlotChoices, 97));
         private static readonly object[] WeaponChoices = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(1, 29), number => (object)number.ToString()));
     }
 }

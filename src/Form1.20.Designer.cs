@@ -155,65 +155,65 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     else if (selectedIndex == 67)
                         writer.WriteHex("43");
                     else if (selectedIndex == 68)
-                        writer.WriteHex("43");
-                    else if (selectedIndex == 69)
                         writer.WriteHex("44");
-                    else if (selectedIndex == 70)
+                    else if (selectedIndex == 69)
                         writer.WriteHex("45");
-                    else if (selectedIndex == 71)
+                    else if (selectedIndex == 70)
                         writer.WriteHex("46");
-                    else if (selectedIndex == 72)
+                    else if (selectedIndex == 71)
                         writer.WriteHex("47");
-                    else if (selectedIndex == 73)
+                    else if (selectedIndex == 72)
                         writer.WriteHex("48");
-                    else if (selectedIndex == 74)
+                    else if (selectedIndex == 73)
                         writer.WriteHex("49");
-                    else if (selectedIndex == 75)
+                    else if (selectedIndex == 74)
                         writer.WriteHex("4A");
-                    else if (selectedIndex == 76)
+                    else if (selectedIndex == 75)
                         writer.WriteHex("4B");
-                    else if (selectedIndex == 77)
+                    else if (selectedIndex == 76)
                         writer.WriteHex("4C");
-                    else if (selectedIndex == 78)
+                    else if (selectedIndex == 77)
                         writer.WriteHex("4D");
-                    else if (selectedIndex == 79)
+                    else if (selectedIndex == 78)
                         writer.WriteHex("4E");
-                    else if (selectedIndex == 80)
+                    else if (selectedIndex == 79)
                         writer.WriteHex("4F");
-                    else if (selectedIndex == 81)
+                    else if (selectedIndex == 80)
                         writer.WriteHex("50");
-                    else if (selectedIndex == 82)
+                    else if (selectedIndex == 81)
                         writer.WriteHex("51");
-                    else if (selectedIndex == 83)
+                    else if (selectedIndex == 82)
                         writer.WriteHex("52");
-                    else if (selectedIndex == 84)
+                    else if (selectedIndex == 83)
                         writer.WriteHex("53");
-                    else if (selectedIndex == 85)
+                    else if (selectedIndex == 84)
                         writer.WriteHex("54");
-                    else if (selectedIndex == 86)
+                    else if (selectedIndex == 85)
                         writer.WriteHex("55");
-                    else if (selectedIndex == 87)
+                    else if (selectedIndex == 86)
                         writer.WriteHex("56");
-                    else if (selectedIndex == 88)
+                    else if (selectedIndex == 87)
                         writer.WriteHex("57");
-                    else if (selectedIndex == 89)
+                    else if (selectedIndex == 88)
                         writer.WriteHex("58");
-                    else if (selectedIndex == 90)
+                    else if (selectedIndex == 89)
                         writer.WriteHex("59");
-                    else if (selectedIndex == 91)
+                    else if (selectedIndex == 90)
                         writer.WriteHex("5A");
-                    else if (selectedIndex == 92)
+                    else if (selectedIndex == 91)
                         writer.WriteHex("5B");
-                    else if (selectedIndex == 93)
+                    else if (selectedIndex == 92)
                         writer.WriteHex("5C");
-                    else if (selectedIndex == 94)
+                    else if (selectedIndex == 93)
                         writer.WriteHex("5D");
-                    else if (selectedIndex == 95)
+                    else if (selectedIndex == 94)
                         writer.WriteHex("5E");
-                    else if (selectedIndex == 96)
+                    else if (selectedIndex == 95)
                         writer.WriteHex("5F");
-                    else if (selectedIndex == 97)
+                    else if (selectedIndex == 96)
                         writer.WriteHex("60");
+                    else if (selectedIndex == 97)
+                        writer.WriteHex("61");
                 }
             }
             catch (Exception ex)

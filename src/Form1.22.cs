@@ -360,152 +360,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if ((ComboBox41.SelectedIndex == 68))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("43");
+                    _Writer.WriteHex("44");
                 }
                 else if ((ComboBox41.SelectedIndex == 69))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("44");
+                    _Writer.WriteHex("45");
                 }
                 else if ((ComboBox41.SelectedIndex == 70))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("45");
+                    _Writer.WriteHex("46");
                 }
                 else if ((ComboBox41.SelectedIndex == 71))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("46");
+                    _Writer.WriteHex("47");
                 }
                 else if ((ComboBox41.SelectedIndex == 72))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("47");
+                    _Writer.WriteHex("48");
                 }
                 else if ((ComboBox41.SelectedIndex == 73))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("48");
+                    _Writer.WriteHex("49");
                 }
                 else if ((ComboBox41.SelectedIndex == 74))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("49");
+                    _Writer.WriteHex("4A");
                 }
                 else if ((ComboBox41.SelectedIndex == 75))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("4A");
+                    _Writer.WriteHex("4B");
                 }
                 else if ((ComboBox41.SelectedIndex == 76))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("4B");
+                    _Writer.WriteHex("4C");
                 }
                 else if ((ComboBox41.SelectedIndex == 77))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("4C");
+                    _Writer.WriteHex("4D");
                 }
                 else if ((ComboBox41.SelectedIndex == 78))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("4D");
+                    _Writer.WriteHex("4E");
                 }
                 else if ((ComboBox41.SelectedIndex == 79))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("4E");
+                    _Writer.WriteHex("4F");
                 }
                 else if ((ComboBox41.SelectedIndex == 80))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("4F");
+                    _Writer.WriteHex("50");
                 }
                 else if ((ComboBox41.SelectedIndex == 81))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("50");
+                    _Writer.WriteHex("51");
                 }
                 else if ((ComboBox41.SelectedIndex == 82))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("51");
+                    _Writer.WriteHex("52");
                 }
                 else if ((ComboBox41.SelectedIndex == 83))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("52");
+                    _Writer.WriteHex("53");
                 }
                 else if ((ComboBox41.SelectedIndex == 84))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("53");
+                    _Writer.WriteHex("54");
                 }
                 else if ((ComboBox41.SelectedIndex == 85))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("54");
+                    _Writer.WriteHex("55");
                 }
                 else if ((ComboBox41.SelectedIndex == 86))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("55");
+                    _Writer.WriteHex("56");
                 }
                 else if ((ComboBox41.SelectedIndex == 87))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("56");
+                    _Writer.WriteHex("57");
                 }
                 else if ((ComboBox41.SelectedIndex == 88))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("57");
+                    _Writer.WriteHex("58");
                 }
                 else if ((ComboBox41.SelectedIndex == 89))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("58");
+                    _Writer.WriteHex("59");
                 }
                 else if ((ComboBox41.SelectedIndex == 90))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("59");
+                    _Writer.WriteHex("5A");
                 }
                 else if ((ComboBox41.SelectedIndex == 91))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("5A");
+                    _Writer.WriteHex("5B");
                 }
                 else if ((ComboBox41.SelectedIndex == 92))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("5B");
+                    _Writer.WriteHex("5C");
                 }
                 else if ((ComboBox41.SelectedIndex == 93))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("5C");
+                    _Writer.WriteHex("5D");
                 }
                 else if ((ComboBox41.SelectedIndex == 94))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("5D");
+                    _Writer.WriteHex("5E");
                 }
                 else if ((ComboBox41.SelectedIndex == 95))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("5E");
+                    _Writer.WriteHex("5F");
                 }
                 else if ((ComboBox41.SelectedIndex == 96))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("5F");
+                    _Writer.WriteHex("60");
                 }
                 else if ((ComboBox41.SelectedIndex == 97))
                 {
                     _Writer.Position = 1979;
-                    _Writer.WriteHex("60");
+                    _Writer.WriteHex("61");
                 }
             }
             catch (Exception ex)

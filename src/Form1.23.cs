@@ -27,8 +27,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 				int index = this.ComboBox62.SelectedIndex;
 				if (index >= 0 && index <= 97)
 				{
-					// Entries 67 and 68 share the same stored value; later entries are shifted down by one.
-					int value = index <= 67 ? index : index - 1;
+					int value = index;
 					writer.Position = 0x328BL;
 					writer.WriteHex(value.ToString("X2"));
 				}
@@ -65,7 +64,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 				int index = box.SelectedIndex;
 				if (index >= 0 && index <= 97)
 				{
-					int value = index <= 67 ? index : index - 1;
+					int value = index;
 					writer.Position = offset;
 					writer.WriteHex(value.ToString("X2"));
 				}

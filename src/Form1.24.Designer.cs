@@ -27,7 +27,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 writer.WriteInt32(Conversions.ToInteger("9999999"));
                 writer.Position = 9104;
                 writer.WriteInt32(Conversions.ToInteger("9999999"));
-                writer.Position = 9117;
+                writer.Position = 9116;
                 writer.WriteInt32(Conversions.ToInteger("9999999"));
                 writer.Position = 9124;
                 writer.WriteHex("01");
@@ -315,7 +315,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 writer.WriteInt32(Conversions.ToInteger("9999999"));
                 writer.Position = 9988;
                 writer.WriteHex("01");
-                writer.Position = 9993;
+                writer.Position = 9992;
                 writer.WriteInt32(Conversions.ToInteger("9999999"));
                 writer.Position = 10000;
                 writer.WriteHex("01");
@@ -451,7 +451,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 writer.WriteInt32(Conversions.ToInteger("9999999"));
                 writer.Position = 11260;
                 writer.WriteHex("01");
-                writer.Position = 11265;
+                writer.Position = 11264;
                 writer.WriteInt32(Conversions.ToInteger("9999999"));
                 writer.Position = 11272;
                 writer.WriteHex("01");
@@ -607,7 +607,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 writer.WriteInt32(Conversions.ToInteger("9999999"));
                 writer.Position = 11740;
                 writer.WriteHex("01");
-                writer.Position = 11745;
+                writer.Position = 11744;
                 writer.WriteInt32(Conversions.ToInteger("9999999"));
                 writer.Position = 11752;
                 writer.WriteHex("01");

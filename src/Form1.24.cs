@@ -357,152 +357,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (CD == 68)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("43");
+                    PS3Save.WriteHex("44");
                 }
                 else if (CD == 69)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("44");
+                    PS3Save.WriteHex("45");
                 }
                 else if (CD == 70)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("45");
+                    PS3Save.WriteHex("46");
                 }
                 else if (CD == 71)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("46");
+                    PS3Save.WriteHex("47");
                 }
                 else if (CD == 72)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("47");
+                    PS3Save.WriteHex("48");
                 }
                 else if (CD == 73)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("48");
+                    PS3Save.WriteHex("49");
                 }
                 else if (CD == 74)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("49");
+                    PS3Save.WriteHex("4A");
                 }
                 else if (CD == 75)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("4A");
+                    PS3Save.WriteHex("4B");
                 }
                 else if (CD == 76)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("4B");
+                    PS3Save.WriteHex("4C");
                 }
                 else if (CD == 77)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("4C");
+                    PS3Save.WriteHex("4D");
                 }
                 else if (CD == 78)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("4D");
+                    PS3Save.WriteHex("4E");
                 }
                 else if (CD == 79)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("4E");
+                    PS3Save.WriteHex("4F");
                 }
                 else if (CD == 80)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("4F");
+                    PS3Save.WriteHex("50");
                 }
                 else if (CD == 81)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("50");
+                    PS3Save.WriteHex("51");
                 }
                 else if (CD == 82)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("51");
+                    PS3Save.WriteHex("52");
                 }
                 else if (CD == 83)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("52");
+                    PS3Save.WriteHex("53");
                 }
                 else if (CD == 84)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("53");
+                    PS3Save.WriteHex("54");
                 }
                 else if (CD == 85)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("54");
+                    PS3Save.WriteHex("55");
                 }
                 else if (CD == 86)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("55");
+                    PS3Save.WriteHex("56");
                 }
                 else if (CD == 87)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("56");
+                    PS3Save.WriteHex("57");
                 }
                 else if (CD == 88)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("57");
+                    PS3Save.WriteHex("58");
                 }
                 else if (CD == 89)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("58");
+                    PS3Save.WriteHex("59");
                 }
                 else if (CD == 90)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("59");
+                    PS3Save.WriteHex("5A");
                 }
                 else if (CD == 91)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("5A");
+                    PS3Save.WriteHex("5B");
                 }
                 else if (CD == 92)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("5B");
+                    PS3Save.WriteHex("5C");
                 }
                 else if (CD == 93)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("5C");
+                    PS3Save.WriteHex("5D");
                 }
                 else if (CD == 94)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("5D");
+                    PS3Save.WriteHex("5E");
                 }
                 else if (CD == 95)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("5E");
+                    PS3Save.WriteHex("5F");
                 }
                 else if (CD == 96)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("5F");
+                    PS3Save.WriteHex("60");
                 }
                 else if (CD == 97)
                 {
                     PS3Save.Position = 12951;
-                    PS3Save.WriteHex("60");
+                    PS3Save.WriteHex("61");
                 }
             }
             catch (Exception)

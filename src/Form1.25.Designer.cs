@@ -110,7 +110,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             if (CheckBox12.Checked)
             {
                 // SETS INFINITYCLIP2
-                pkg.Position = 0x4B9A;
+                pkg.Position = 0x4B2E;
                 pkg.WriteHex("3075");
             }
 

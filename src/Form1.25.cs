@@ -358,152 +358,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox76.SelectedIndex == 68)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("43");
+                    save.WriteHex("44");
                 }
                 else if (ComboBox76.SelectedIndex == 69)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("44");
+                    save.WriteHex("45");
                 }
                 else if (ComboBox76.SelectedIndex == 70)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("45");
+                    save.WriteHex("46");
                 }
                 else if (ComboBox76.SelectedIndex == 71)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("46");
+                    save.WriteHex("47");
                 }
                 else if (ComboBox76.SelectedIndex == 72)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("47");
+                    save.WriteHex("48");
                 }
                 else if (ComboBox76.SelectedIndex == 73)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("48");
+                    save.WriteHex("49");
                 }
                 else if (ComboBox76.SelectedIndex == 74)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("49");
+                    save.WriteHex("4A");
                 }
                 else if (ComboBox76.SelectedIndex == 75)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("4A");
+                    save.WriteHex("4B");
                 }
                 else if (ComboBox76.SelectedIndex == 76)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("4B");
+                    save.WriteHex("4C");
                 }
                 else if (ComboBox76.SelectedIndex == 77)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("4C");
+                    save.WriteHex("4D");
                 }
                 else if (ComboBox76.SelectedIndex == 78)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("4D");
+                    save.WriteHex("4E");
                 }
                 else if (ComboBox76.SelectedIndex == 79)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("4E");
+                    save.WriteHex("4F");
                 }
                 else if (ComboBox76.SelectedIndex == 80)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("4F");
+                    save.WriteHex("50");
                 }
                 else if (ComboBox76.SelectedIndex == 81)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("50");
+                    save.WriteHex("51");
                 }
                 else if (ComboBox76.SelectedIndex == 82)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("51");
+                    save.WriteHex("52");
                 }
                 else if (ComboBox76.SelectedIndex == 83)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("52");
+                    save.WriteHex("53");
                 }
                 else if (ComboBox76.SelectedIndex == 84)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("53");
+                    save.WriteHex("54");
                 }
                 else if (ComboBox76.SelectedIndex == 85)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("54");
+                    save.WriteHex("55");
                 }
                 else if (ComboBox76.SelectedIndex == 86)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("55");
+                    save.WriteHex("56");
                 }
                 else if (ComboBox76.SelectedIndex == 87)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("56");
+                    save.WriteHex("57");
                 }
                 else if (ComboBox76.SelectedIndex == 88)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("57");
+                    save.WriteHex("58");
                 }
                 else if (ComboBox76.SelectedIndex == 89)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("58");
+                    save.WriteHex("59");
                 }
                 else if (ComboBox76.SelectedIndex == 90)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("59");
+                    save.WriteHex("5A");
                 }
                 else if (ComboBox76.SelectedIndex == 91)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("5A");
+                    save.WriteHex("5B");
                 }
                 else if (ComboBox76.SelectedIndex == 92)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("5B");
+                    save.WriteHex("5C");
                 }
                 else if (ComboBox76.SelectedIndex == 93)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("5C");
+                    save.WriteHex("5D");
                 }
                 else if (ComboBox76.SelectedIndex == 94)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("5D");
+                    save.WriteHex("5E");
                 }
                 else if (ComboBox76.SelectedIndex == 95)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("5E");
+                    save.WriteHex("5F");
                 }
                 else if (ComboBox76.SelectedIndex == 96)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("5F");
+                    save.WriteHex("60");
                 }
                 else if (ComboBox76.SelectedIndex == 97)
                 {
                     save.Position = 12911L;
-                    save.WriteHex("60");
+                    save.WriteHex("61");
                 }
             }
             catch (Exception ex)

@@ -498,210 +498,210 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 if (ComboBox71.SelectedIndex.Equals(68))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("43");
+                    edit.WriteHex("44");
                 }
 
                 //Chris 2
                 else if (ComboBox71.SelectedIndex.Equals(69))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("44");
+                    edit.WriteHex("45");
                 };
 
                 //Hunk 2
                 if (ComboBox71.SelectedIndex.Equals(70))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("45");
+                    edit.WriteHex("46");
                 }
 
                 //Shelly (Male)
                 else if (ComboBox71.SelectedIndex.Equals(71))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("46");
+                    edit.WriteHex("47");
                 };
 
                 //Shelly (Female)
                 if (ComboBox71.SelectedIndex.Equals(72))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("47");
+                    edit.WriteHex("48");
                 }
 
                 //Shelly (Rusty)
                 else if (ComboBox71.SelectedIndex.Equals(73))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("48");
+                    edit.WriteHex("49");
                 };
 
                 //Shelly (Random)
                 if (ComboBox71.SelectedIndex.Equals(74))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("49");
+                    edit.WriteHex("4A");
                 }
 
                 //Shelly (Ripped)
                 else if (ComboBox71.SelectedIndex.Equals(75))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("4A");
+                    edit.WriteHex("4B");
                 };
 
                 //Shelly (Soldier)
                 if (ComboBox71.SelectedIndex.Equals(76))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("4B");
+                    edit.WriteHex("4C");
                 }
 
                 //Shelly (Jake)
                 else if (ComboBox71.SelectedIndex.Equals (77))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("4C");
+                    edit.WriteHex("4D");
                 };
 
                 //Shelly (Sweater)
                 if (ComboBox71.SelectedIndex.Equals(78))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("4D");
+                    edit.WriteHex("4E");
                 }
 
                 //Bahamut (Male)
                 else if (ComboBox71.SelectedIndex.Equals(79))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("4E");
+                    edit.WriteHex("4F");
                 };
 
                 //Bahamut (Female)
                 if (ComboBox71.SelectedIndex.Equals(80))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("4F");
+                    edit.WriteHex("50");
                 }
 
                 //Bahamut (Rusty)
                 else if (ComboBox71.SelectedIndex.Equals(81))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("50");
+                    edit.WriteHex("51");
                 };
 
                 //Bahamut (Random)
                 if (ComboBox71.SelectedIndex.Equals(82))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("51");
+                    edit.WriteHex("52");
                 }
 
                 //Bahamut Scionic Armor (Male)
                 else if (ComboBox71.SelectedIndex.Equals(83))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("52");
+                    edit.WriteHex("53");
                 };
 
                 //Bahamut Scionic Armor (Female)
                 if (ComboBox71.SelectedIndex.Equals(84))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("53");
+                    edit.WriteHex("54");
                 }
 
                 //Bahamut Scionic Armor (Rusty)
                 else if (ComboBox71.SelectedIndex.Equals(85))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("54");
+                    edit.WriteHex("55");
                 };
 
                 //Bahamut Scionic Armor (Random)
                 if (ComboBox71.SelectedIndex.Equals(86))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("55");
+                    edit.WriteHex("56");
                 }
 
                 //Kijuju (Male)
                 else if (ComboBox71.SelectedIndex.Equals(87))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("56");
+                    edit.WriteHex("57");
                 };
 
                 //Kijuju (Female)
                 if (ComboBox71.SelectedIndex.Equals(88))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("57");
+                    edit.WriteHex("58");
                 }
 
                 //Kijuju (Rusty)
                 else if (ComboBox71.SelectedIndex.Equals(89))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("58");
+                    edit.WriteHex("59");
                 };
 
                 //Kijuju (Random)
                 if (ComboBox71.SelectedIndex.Equals(90))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("59");
+                    edit.WriteHex("5A");
                 }
 
                 //Excella (Mission Select)
                 else if (ComboBox71.SelectedIndex.Equals(91))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("5A");
+                    edit.WriteHex("5B");
                 };
 
                 //Ada 1
                 if (ComboBox71.SelectedIndex.Equals(92))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("5B");
+                    edit.WriteHex("5C");
                 }
 
                 //Ada 2
                 else if (ComboBox71.SelectedIndex.Equals(93))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("5C");
+                    edit.WriteHex("5D");
                 };
 
                 //Ada 3
                 if (ComboBox71.SelectedIndex.Equals(94))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("5D");
+                    edit.WriteHex("5E");
                 }
 
                 //Jake 2
                 else if (ComboBox71.SelectedIndex.Equals(95))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("5E");
+                    edit.WriteHex("5F");
                 };
 
                 //Jake (Black Tank Top)
                 if (ComboBox71.SelectedIndex.Equals(96))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("5F");
+                    edit.WriteHex("60");
                 }
 
                 //Jake (Hoodie)
                 else if (ComboBox71.SelectedIndex.Equals(97))
                 {
                     edit.Position = 12923;
-                    edit.WriteHex("60");
+                    edit.WriteHex("61");
                 };
             }
             catch (Exception) { };

@@ -352,152 +352,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox61.SelectedIndex == 68)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("43");
+                    withBlock.WriteHex("44");
                 }
                 else if (ComboBox61.SelectedIndex == 69)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("44");
+                    withBlock.WriteHex("45");
                 }
                 else if (ComboBox61.SelectedIndex == 70)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("45");
+                    withBlock.WriteHex("46");
                 }
                 else if (ComboBox61.SelectedIndex == 71)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("46");
+                    withBlock.WriteHex("47");
                 }
                 else if (ComboBox61.SelectedIndex == 72)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("47");
+                    withBlock.WriteHex("48");
                 }
                 else if (ComboBox61.SelectedIndex == 73)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("48");
+                    withBlock.WriteHex("49");
                 }
                 else if (ComboBox61.SelectedIndex == 74)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("49");
+                    withBlock.WriteHex("4A");
                 }
                 else if (ComboBox61.SelectedIndex == 75)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("4A");
+                    withBlock.WriteHex("4B");
                 }
                 else if (ComboBox61.SelectedIndex == 76)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("4B");
+                    withBlock.WriteHex("4C");
                 }
                 else if (ComboBox61.SelectedIndex == 77)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("4C");
+                    withBlock.WriteHex("4D");
                 }
                 else if (ComboBox61.SelectedIndex == 78)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("4D");
+                    withBlock.WriteHex("4E");
                 }
                 else if (ComboBox61.SelectedIndex == 79)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("4E");
+                    withBlock.WriteHex("4F");
                 }
                 else if (ComboBox61.SelectedIndex == 80)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("4F");
+                    withBlock.WriteHex("50");
                 }
                 else if (ComboBox61.SelectedIndex == 81)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("50");
+                    withBlock.WriteHex("51");
                 }
                 else if (ComboBox61.SelectedIndex == 82)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("51");
+                    withBlock.WriteHex("52");
                 }
                 else if (ComboBox61.SelectedIndex == 83)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("52");
+                    withBlock.WriteHex("53");
                 }
                 else if (ComboBox61.SelectedIndex == 84)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("53");
+                    withBlock.WriteHex("54");
                 }
                 else if (ComboBox61.SelectedIndex == 85)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("54");
+                    withBlock.WriteHex("55");
                 }
                 else if (ComboBox61.SelectedIndex == 86)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("55");
+                    withBlock.WriteHex("56");
                 }
                 else if (ComboBox61.SelectedIndex == 87)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("56");
+                    withBlock.WriteHex("57");
                 }
                 else if (ComboBox61.SelectedIndex == 88)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("57");
+                    withBlock.WriteHex("58");
                 }
                 else if (ComboBox61.SelectedIndex == 89)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("58");
+                    withBlock.WriteHex("59");
                 }
                 else if (ComboBox61.SelectedIndex == 90)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("59");
+                    withBlock.WriteHex("5A");
                 }
                 else if (ComboBox61.SelectedIndex == 91)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("5A");
+                    withBlock.WriteHex("5B");
                 }
                 else if (ComboBox61.SelectedIndex == 92)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("5B");
+                    withBlock.WriteHex("5C");
                 }
                 else if (ComboBox61.SelectedIndex == 93)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("5C");
+                    withBlock.WriteHex("5D");
                 }
                 else if (ComboBox61.SelectedIndex == 94)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("5D");
+                    withBlock.WriteHex("5E");
                 }
                 else if (ComboBox61.SelectedIndex == 95)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("5E");
+                    withBlock.WriteHex("5F");
                 }
                 else if (ComboBox61.SelectedIndex == 96)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("5F");
+                    withBlock.WriteHex("60");
                 }
                 else if (ComboBox61.SelectedIndex == 97)
                 {
                     withBlock.Position = 0x3287L;
-                    withBlock.WriteHex("60");
+                    withBlock.WriteHex("61");
                 }
             }
             catch (global::System.Exception)

@@ -395,147 +395,147 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox2.SelectedIndex == 0)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0001");
                 }
                 else if (ComboBox2.SelectedIndex == 1)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0101");
                 }
                 else if (ComboBox2.SelectedIndex == 2)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0201");
                 }
                 else if (ComboBox2.SelectedIndex == 3)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0301");
                 }
                 else if (ComboBox2.SelectedIndex == 4)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0401");
                 }
                 else if (ComboBox2.SelectedIndex == 5)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0501");
                 }
                 else if (ComboBox2.SelectedIndex == 6)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0601");
                 }
                 else if (ComboBox2.SelectedIndex == 7)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0701");
                 }
                 else if (ComboBox2.SelectedIndex == 8)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0801");
                 }
                 else if (ComboBox2.SelectedIndex == 9)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0901");
                 }
                 else if (ComboBox2.SelectedIndex == 10)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0A01");
                 }
                 else if (ComboBox2.SelectedIndex == 11)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0B01");
                 }
                 else if (ComboBox2.SelectedIndex == 12)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0D01");
                 }
                 else if (ComboBox2.SelectedIndex == 13)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0E01");
                 }
                 else if (ComboBox2.SelectedIndex == 14)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1001");
                 }
                 else if (ComboBox2.SelectedIndex == 15)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0F01");
                 }
                 else if (ComboBox2.SelectedIndex == 16)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1201");
                 }
                 else if (ComboBox2.SelectedIndex == 17)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1301");
                 }
                 else if (ComboBox2.SelectedIndex == 18)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1401");
                 }
                 else if (ComboBox2.SelectedIndex == 19)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1501");
                 }
                 else if (ComboBox2.SelectedIndex == 20)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1601");
                 }
                 else if (ComboBox2.SelectedIndex == 21)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1701");
                 }
                 else if (ComboBox2.SelectedIndex == 22)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1801");
                 }
                 else if (ComboBox2.SelectedIndex == 23)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1901");
                 }
                 else if (ComboBox2.SelectedIndex == 24)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1A01");
                 }
                 else if (ComboBox2.SelectedIndex == 25)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("1B01");
                 }
                 else if (ComboBox2.SelectedIndex == 26)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("0F01");
                 }
                 else if (ComboBox2.SelectedIndex == 27)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("2001");
                 }
                 else if (ComboBox2.SelectedIndex == 28)
                 {
-                    Writer.Position = 19352L;
+                    Writer.Position = 19244L;
                     Writer.WriteHex("2601");
                 }
             }

@@ -357,152 +357,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox66.SelectedIndex == 68)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("43");
+                    w.WriteHex("44");
                 }
                 else if (ComboBox66.SelectedIndex == 69)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("44");
+                    w.WriteHex("45");
                 }
                 else if (ComboBox66.SelectedIndex == 70)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("45");
+                    w.WriteHex("46");
                 }
                 else if (ComboBox66.SelectedIndex == 71)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("46");
+                    w.WriteHex("47");
                 }
                 else if (ComboBox66.SelectedIndex == 72)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("47");
+                    w.WriteHex("48");
                 }
                 else if (ComboBox66.SelectedIndex == 73)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("48");
+                    w.WriteHex("49");
                 }
                 else if (ComboBox66.SelectedIndex == 74)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("49");
+                    w.WriteHex("4A");
                 }
                 else if (ComboBox66.SelectedIndex == 75)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("4A");
+                    w.WriteHex("4B");
                 }
                 else if (ComboBox66.SelectedIndex == 76)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("4B");
+                    w.WriteHex("4C");
                 }
                 else if (ComboBox66.SelectedIndex == 77)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("4C");
+                    w.WriteHex("4D");
                 }
                 else if (ComboBox66.SelectedIndex == 78)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("4D");
+                    w.WriteHex("4E");
                 }
                 else if (ComboBox66.SelectedIndex == 79)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("4E");
+                    w.WriteHex("4F");
                 }
                 else if (ComboBox66.SelectedIndex == 80)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("4F");
+                    w.WriteHex("50");
                 }
                 else if (ComboBox66.SelectedIndex == 81)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("50");
+                    w.WriteHex("51");
                 }
                 else if (ComboBox66.SelectedIndex == 82)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("51");
+                    w.WriteHex("52");
                 }
                 else if (ComboBox66.SelectedIndex == 83)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("52");
+                    w.WriteHex("53");
                 }
                 else if (ComboBox66.SelectedIndex == 84)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("53");
+                    w.WriteHex("54");
                 }
                 else if (ComboBox66.SelectedIndex == 85)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("54");
+                    w.WriteHex("55");
                 }
                 else if (ComboBox66.SelectedIndex == 86)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("55");
+                    w.WriteHex("56");
                 }
                 else if (ComboBox66.SelectedIndex == 87)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("56");
+                    w.WriteHex("57");
                 }
                 else if (ComboBox66.SelectedIndex == 88)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("57");
+                    w.WriteHex("58");
                 }
                 else if (ComboBox66.SelectedIndex == 89)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("58");
+                    w.WriteHex("59");
                 }
                 else if (ComboBox66.SelectedIndex == 90)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("59");
+                    w.WriteHex("5A");
                 }
                 else if (ComboBox66.SelectedIndex == 91)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("5A");
+                    w.WriteHex("5B");
                 }
                 else if (ComboBox66.SelectedIndex == 92)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("5B");
+                    w.WriteHex("5C");
                 }
                 else if (ComboBox66.SelectedIndex == 93)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("5C");
+                    w.WriteHex("5D");
                 }
                 else if (ComboBox66.SelectedIndex == 94)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("5D");
+                    w.WriteHex("5E");
                 }
                 else if (ComboBox66.SelectedIndex == 95)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("5E");
+                    w.WriteHex("5F");
                 }
                 else if (ComboBox66.SelectedIndex == 96)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("5F");
+                    w.WriteHex("60");
                 }
                 else if (ComboBox66.SelectedIndex == 97)
                 {
                     w.Position = 12947L;
-                    w.WriteHex("60");
+                    w.WriteHex("61");
                 }
             }
             catch (Exception ex)

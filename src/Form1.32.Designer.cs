@@ -359,152 +359,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox69.SelectedIndex == 68)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("43");
+                    wf.WriteHex("44");
                 }
                 else if (ComboBox69.SelectedIndex == 69)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("44");
+                    wf.WriteHex("45");
                 }
                 else if (ComboBox69.SelectedIndex == 70)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("45");
+                    wf.WriteHex("46");
                 }
                 else if (ComboBox69.SelectedIndex == 71)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("46");
+                    wf.WriteHex("47");
                 }
                 else if (ComboBox69.SelectedIndex == 72)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("47");
+                    wf.WriteHex("48");
                 }
                 else if (ComboBox69.SelectedIndex == 73)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("48");
+                    wf.WriteHex("49");
                 }
                 else if (ComboBox69.SelectedIndex == 74)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("49");
+                    wf.WriteHex("4A");
                 }
                 else if (ComboBox69.SelectedIndex == 75)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("4A");
+                    wf.WriteHex("4B");
                 }
                 else if (ComboBox69.SelectedIndex == 76)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("4B");
+                    wf.WriteHex("4C");
                 }
                 else if (ComboBox69.SelectedIndex == 77)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("4C");
+                    wf.WriteHex("4D");
                 }
                 else if (ComboBox69.SelectedIndex == 78)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("4D");
+                    wf.WriteHex("4E");
                 }
                 else if (ComboBox69.SelectedIndex == 79)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("4E");
+                    wf.WriteHex("4F");
                 }
                 else if (ComboBox69.SelectedIndex == 80)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("4F");
+                    wf.WriteHex("50");
                 }
                 else if (ComboBox69.SelectedIndex == 81)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("50");
+                    wf.WriteHex("51");
                 }
                 else if (ComboBox69.SelectedIndex == 82)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("51");
+                    wf.WriteHex("52");
                 }
                 else if (ComboBox69.SelectedIndex == 83)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("52");
+                    wf.WriteHex("53");
                 }
                 else if (ComboBox69.SelectedIndex == 84)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("53");
+                    wf.WriteHex("54");
                 }
                 else if (ComboBox69.SelectedIndex == 85)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("54");
+                    wf.WriteHex("55");
                 }
                 else if (ComboBox69.SelectedIndex == 86)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("55");
+                    wf.WriteHex("56");
                 }
                 else if (ComboBox69.SelectedIndex == 87)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("56");
+                    wf.WriteHex("57");
                 }
                 else if (ComboBox69.SelectedIndex == 88)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("57");
+                    wf.WriteHex("58");
                 }
                 else if (ComboBox69.SelectedIndex == 89)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("58");
+                    wf.WriteHex("59");
                 }
                 else if (ComboBox69.SelectedIndex == 90)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("59");
+                    wf.WriteHex("5A");
                 }
                 else if (ComboBox69.SelectedIndex == 91)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("5A");
+                    wf.WriteHex("5B");
                 }
                 else if (ComboBox69.SelectedIndex == 92)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("5B");
+                    wf.WriteHex("5C");
                 }
                 else if (ComboBox69.SelectedIndex == 93)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("5C");
+                    wf.WriteHex("5D");
                 }
                 else if (ComboBox69.SelectedIndex == 94)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("5D");
+                    wf.WriteHex("5E");
                 }
                 else if (ComboBox69.SelectedIndex == 95)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("5E");
+                    wf.WriteHex("5F");
                 }
                 else if (ComboBox69.SelectedIndex == 96)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("5F");
+                    wf.WriteHex("60");
                 }
                 else if (ComboBox69.SelectedIndex == 97)
                 {
                     wf.Position = 12899L;
-                    wf.WriteHex("60");
+                    wf.WriteHex("61");
                 }
             }
             catch (Exception ex)

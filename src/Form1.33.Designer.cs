@@ -491,210 +491,210 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("43");
+                    Stream.WriteHex("44");
 
                 }
                 else if (ComboBox70.SelectedIndex == 69)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("44");
+                    Stream.WriteHex("45");
 
                 }
                 else if (ComboBox70.SelectedIndex == 70)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("45");
+                    Stream.WriteHex("46");
 
                 }
                 else if (ComboBox70.SelectedIndex == 71)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("46");
+                    Stream.WriteHex("47");
 
                 }
                 else if (ComboBox70.SelectedIndex == 72)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("47");
+                    Stream.WriteHex("48");
 
                 }
                 else if (ComboBox70.SelectedIndex == 73)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("48");
+                    Stream.WriteHex("49");
 
                 }
                 else if (ComboBox70.SelectedIndex == 74)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("49");
+                    Stream.WriteHex("4A");
 
                 }
                 else if (ComboBox70.SelectedIndex == 75)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("4A");
+                    Stream.WriteHex("4B");
 
                 }
                 else if (ComboBox70.SelectedIndex == 76)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("4B");
+                    Stream.WriteHex("4C");
 
                 }
                 else if (ComboBox70.SelectedIndex == 77)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("4C");
+                    Stream.WriteHex("4D");
 
                 }
                 else if (ComboBox70.SelectedIndex == 78)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("4D");
+                    Stream.WriteHex("4E");
 
                 }
                 else if (ComboBox70.SelectedIndex == 79)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("4E");
+                    Stream.WriteHex("4F");
 
                 }
                 else if (ComboBox70.SelectedIndex == 80)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("4F");
+                    Stream.WriteHex("50");
 
                 }
                 else if (ComboBox70.SelectedIndex == 81)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("50");
+                    Stream.WriteHex("51");
 
                 }
                 else if (ComboBox70.SelectedIndex == 82)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("51");
+                    Stream.WriteHex("52");
 
                 }
                 else if (ComboBox70.SelectedIndex == 83)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("52");
+                    Stream.WriteHex("53");
 
                 }
                 else if (ComboBox70.SelectedIndex == 84)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("53");
+                    Stream.WriteHex("54");
 
                 }
                 else if (ComboBox70.SelectedIndex == 85)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("54");
+                    Stream.WriteHex("55");
 
                 }
                 else if (ComboBox70.SelectedIndex == 86)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("55");
+                    Stream.WriteHex("56");
 
                 }
                 else if (ComboBox70.SelectedIndex == 87)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("56");
+                    Stream.WriteHex("57");
 
                 }
                 else if (ComboBox70.SelectedIndex == 88)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("57");
+                    Stream.WriteHex("58");
 
                 }
                 else if (ComboBox70.SelectedIndex == 89)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("58");
+                    Stream.WriteHex("59");
 
                 }
                 else if (ComboBox70.SelectedIndex == 90)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("59");
+                    Stream.WriteHex("5A");
 
                 }
                 else if (ComboBox70.SelectedIndex == 91)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("5A");
+                    Stream.WriteHex("5B");
 
                 }
                 else if (ComboBox70.SelectedIndex == 92)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("5B");
+                    Stream.WriteHex("5C");
 
                 }
                 else if (ComboBox70.SelectedIndex == 93)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("5C");
+                    Stream.WriteHex("5D");
 
                 }
                 else if (ComboBox70.SelectedIndex == 94)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("5D");
+                    Stream.WriteHex("5E");
 
                 }
                 else if (ComboBox70.SelectedIndex == 95)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("5E");
+                    Stream.WriteHex("5F");
 
                 }
                 else if (ComboBox70.SelectedIndex == 96)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("5F");
+                    Stream.WriteHex("60");
 
                 }
                 else if (ComboBox70.SelectedIndex == 97)
                 {
 
                     Stream.Position = 12903L;
-                    Stream.WriteHex("60");
+                    Stream.WriteHex("61");
 
                 }
             }

@@ -356,152 +356,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 if (ComboBox73.SelectedIndex == 68)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("43");
+                                        Save.WriteHex("44");
                 }
                 if (ComboBox73.SelectedIndex == 69)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("44");
+                                        Save.WriteHex("45");
                 }
                 if (ComboBox73.SelectedIndex == 70)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("45");
+                                        Save.WriteHex("46");
                 }
                 if (ComboBox73.SelectedIndex == 71)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("46");
+                                        Save.WriteHex("47");
                 }
                 if (ComboBox73.SelectedIndex == 72)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("47");
+                                        Save.WriteHex("48");
                 }
                 if (ComboBox73.SelectedIndex == 73)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("48");
+                                        Save.WriteHex("49");
                 }
                 if (ComboBox73.SelectedIndex == 74)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("49");
+                                        Save.WriteHex("4A");
                 }
                 if (ComboBox73.SelectedIndex == 75)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("4A");
+                                        Save.WriteHex("4B");
                 }
                 if (ComboBox73.SelectedIndex == 76)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("4B");
+                                        Save.WriteHex("4C");
                 }
                 if (ComboBox73.SelectedIndex == 77)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("4C");
+                                        Save.WriteHex("4D");
                 }
                 if (ComboBox73.SelectedIndex == 78)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("4D");
+                                        Save.WriteHex("4E");
                 }
                 if (ComboBox73.SelectedIndex == 79)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("4E");
+                                        Save.WriteHex("4F");
                 }
                 if (ComboBox73.SelectedIndex == 80)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("4F");
+                                        Save.WriteHex("50");
                 }
                 if (ComboBox73.SelectedIndex == 81)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("50");
+                                        Save.WriteHex("51");
                 }
                 if (ComboBox73.SelectedIndex == 82)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("51");
+                                        Save.WriteHex("52");
                 }
                 if (ComboBox73.SelectedIndex == 83)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("52");
+                                        Save.WriteHex("53");
                 }
                 if (ComboBox73.SelectedIndex == 84)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("53");
+                                        Save.WriteHex("54");
                 }
                 if (ComboBox73.SelectedIndex == 85)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("54");
+                                        Save.WriteHex("55");
                 }
                 if (ComboBox73.SelectedIndex == 86)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("55");
+                                        Save.WriteHex("56");
                 }
                 if (ComboBox73.SelectedIndex == 87)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("56");
+                                        Save.WriteHex("57");
                 }
                 if (ComboBox73.SelectedIndex == 88)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("57");
+                                        Save.WriteHex("58");
                 }
                 if (ComboBox73.SelectedIndex == 89)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("58");
+                                        Save.WriteHex("59");
                 }
                 if (ComboBox73.SelectedIndex == 90)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("59");
+                                        Save.WriteHex("5A");
                 }
                 if (ComboBox73.SelectedIndex == 91)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("5A");
+                                        Save.WriteHex("5B");
                 }
                 if (ComboBox73.SelectedIndex == 92)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("5B");
+                                        Save.WriteHex("5C");
                 }
                 if (ComboBox73.SelectedIndex == 93)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("5C");
+                                        Save.WriteHex("5D");
                 }
                 if (ComboBox73.SelectedIndex == 94)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("5D");
+                                        Save.WriteHex("5E");
                 }
                 if (ComboBox73.SelectedIndex == 95)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("5E");
+                                        Save.WriteHex("5F");
                 }
                 if (ComboBox73.SelectedIndex == 96)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("5F");
+                                        Save.WriteHex("60");
                 }
                 if (ComboBox73.SelectedIndex == 97)
                 {
                     Save.Position = 0x3277;
-                                        Save.WriteHex("60");
+                                        Save.WriteHex("61");
                 }
 
 

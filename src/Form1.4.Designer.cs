@@ -358,152 +358,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox19.SelectedIndex == 0x44)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("43");
+                    writer.WriteHex("44");
                 }
                 else if (ComboBox19.SelectedIndex == 0x45)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("44");
+                    writer.WriteHex("45");
                 }
                 else if (ComboBox19.SelectedIndex == 70)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("45");
+                    writer.WriteHex("46");
                 }
                 else if (ComboBox19.SelectedIndex == 0x47)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("46");
+                    writer.WriteHex("47");
                 }
                 else if (ComboBox19.SelectedIndex == 0x48)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("47");
+                    writer.WriteHex("48");
                 }
                 else if (ComboBox19.SelectedIndex == 0x49)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("48");
+                    writer.WriteHex("49");
                 }
                 else if (ComboBox19.SelectedIndex == 0x4a)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("49");
+                    writer.WriteHex("4A");
                 }
                 else if (ComboBox19.SelectedIndex == 0x4b)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("4A");
+                    writer.WriteHex("4B");
                 }
                 else if (ComboBox19.SelectedIndex == 0x4c)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("4B");
+                    writer.WriteHex("4C");
                 }
                 else if (ComboBox19.SelectedIndex == 0x4d)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("4C");
+                    writer.WriteHex("4D");
                 }
                 else if (ComboBox19.SelectedIndex == 0x4e)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("4D");
+                    writer.WriteHex("4E");
                 }
                 else if (ComboBox19.SelectedIndex == 0x4f)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("4E");
+                    writer.WriteHex("4F");
                 }
                 else if (ComboBox19.SelectedIndex == 80)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("4F");
+                    writer.WriteHex("50");
                 }
                 else if (ComboBox19.SelectedIndex == 0x51)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("50");
+                    writer.WriteHex("51");
                 }
                 else if (ComboBox19.SelectedIndex == 0x52)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("51");
+                    writer.WriteHex("52");
                 }
                 else if (ComboBox19.SelectedIndex == 0x53)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("52");
+                    writer.WriteHex("53");
                 }
                 else if (ComboBox19.SelectedIndex == 0x54)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("53");
+                    writer.WriteHex("54");
                 }
                 else if (ComboBox19.SelectedIndex == 0x55)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("54");
+                    writer.WriteHex("55");
                 }
                 else if (ComboBox19.SelectedIndex == 0x56)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("55");
+                    writer.WriteHex("56");
                 }
                 else if (ComboBox19.SelectedIndex == 0x57)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("56");
+                    writer.WriteHex("57");
                 }
                 else if (ComboBox19.SelectedIndex == 0x58)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("57");
+                    writer.WriteHex("58");
                 }
                 else if (ComboBox19.SelectedIndex == 0x59)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("58");
+                    writer.WriteHex("59");
                 }
                 else if (ComboBox19.SelectedIndex == 90)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("59");
+                    writer.WriteHex("5A");
                 }
                 else if (ComboBox19.SelectedIndex == 0x5b)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("5A");
+                    writer.WriteHex("5B");
                 }
                 else if (ComboBox19.SelectedIndex == 0x5c)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("5B");
+                    writer.WriteHex("5C");
                 }
                 else if (ComboBox19.SelectedIndex == 0x5d)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("5C");
+                    writer.WriteHex("5D");
                 }
                 else if (ComboBox19.SelectedIndex == 0x5e)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("5D");
+                    writer.WriteHex("5E");
                 }
                 else if (ComboBox19.SelectedIndex == 0x5f)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("5E");
+                    writer.WriteHex("5F");
                 }
                 else if (ComboBox19.SelectedIndex == 0x60)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("5F");
+                    writer.WriteHex("60");
                 }
                 else if (ComboBox19.SelectedIndex == 0x61)
                 {
                     writer.Position = 0x92fL;
-                    writer.WriteHex("60");
+                    writer.WriteHex("61");
                 }
             }
             catch (Exception exception1)

@@ -219,94 +219,94 @@ public partial class Form1 : System.Windows.Forms.Form
 				binWriter.WriteHex("43");
 			} else if (ComboBox22.SelectedIndex == 68) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("43");
+				binWriter.WriteHex("44");
 			} else if (ComboBox22.SelectedIndex == 69) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("44");
+				binWriter.WriteHex("45");
 			} else if (ComboBox22.SelectedIndex == 70) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("45");
+				binWriter.WriteHex("46");
 			} else if (ComboBox22.SelectedIndex == 71) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("46");
+				binWriter.WriteHex("47");
 			} else if (ComboBox22.SelectedIndex == 72) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("47");
+				binWriter.WriteHex("48");
 			} else if (ComboBox22.SelectedIndex == 73) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("48");
+				binWriter.WriteHex("49");
 			} else if (ComboBox22.SelectedIndex == 74) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("49");
+				binWriter.WriteHex("4A");
 			} else if (ComboBox22.SelectedIndex == 75) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("4A");
+				binWriter.WriteHex("4B");
 			} else if (ComboBox22.SelectedIndex == 76) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("4B");
+				binWriter.WriteHex("4C");
 			} else if (ComboBox22.SelectedIndex == 77) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("4C");
+				binWriter.WriteHex("4D");
 			} else if (ComboBox22.SelectedIndex == 78) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("4D");
+				binWriter.WriteHex("4E");
 			} else if (ComboBox22.SelectedIndex == 79) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("4E");
+				binWriter.WriteHex("4F");
 			} else if (ComboBox22.SelectedIndex == 80) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("4F");
+				binWriter.WriteHex("50");
 			} else if (ComboBox22.SelectedIndex == 81) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("50");
+				binWriter.WriteHex("51");
 			} else if (ComboBox22.SelectedIndex == 82) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("51");
+				binWriter.WriteHex("52");
 			} else if (ComboBox22.SelectedIndex == 83) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("52");
+				binWriter.WriteHex("53");
 			} else if (ComboBox22.SelectedIndex == 84) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("53");
+				binWriter.WriteHex("54");
 			} else if (ComboBox22.SelectedIndex == 85) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("54");
+				binWriter.WriteHex("55");
 			} else if (ComboBox22.SelectedIndex == 86) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("55");
+				binWriter.WriteHex("56");
 			} else if (ComboBox22.SelectedIndex == 87) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("56");
+				binWriter.WriteHex("57");
 			} else if (ComboBox22.SelectedIndex == 88) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("57");
+				binWriter.WriteHex("58");
 			} else if (ComboBox22.SelectedIndex == 89) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("58");
+				binWriter.WriteHex("59");
 			} else if (ComboBox22.SelectedIndex == 90) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("59");
+				binWriter.WriteHex("5A");
 			} else if (ComboBox22.SelectedIndex == 91) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("5A");
+				binWriter.WriteHex("5B");
 			} else if (ComboBox22.SelectedIndex == 92) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("5B");
+				binWriter.WriteHex("5C");
 			} else if (ComboBox22.SelectedIndex == 93) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("5C");
+				binWriter.WriteHex("5D");
 			} else if (ComboBox22.SelectedIndex == 94) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("5D");
+				binWriter.WriteHex("5E");
 			} else if (ComboBox22.SelectedIndex == 95) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("5E");
+				binWriter.WriteHex("5F");
 			} else if (ComboBox22.SelectedIndex == 96) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("5F");
+				binWriter.WriteHex("60");
 			} else if (ComboBox22.SelectedIndex == 97) {
 				binWriter.Position = 0x953;
-				binWriter.WriteHex("60");
+				binWriter.WriteHex("61");
 			}
 		} catch (Exception ex) {
 			ProjectData.SetProjectError(ex);

@@ -355,152 +355,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox23.SelectedIndex == 68)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("43");
+                    SAVE.WriteHex("44");
                 }
                 else if (ComboBox23.SelectedIndex == 69)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("44");
+                    SAVE.WriteHex("45");
                 }
                 else if (ComboBox23.SelectedIndex == 70)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("45");
+                    SAVE.WriteHex("46");
                 }
                 else if (ComboBox23.SelectedIndex == 71)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("46");
+                    SAVE.WriteHex("47");
                 }
                 else if (ComboBox23.SelectedIndex == 72)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("47");
+                    SAVE.WriteHex("48");
                 }
                 else if (ComboBox23.SelectedIndex == 73)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("48");
+                    SAVE.WriteHex("49");
                 }
                 else if (ComboBox23.SelectedIndex == 74)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("49");
+                    SAVE.WriteHex("4A");
                 }
                 else if (ComboBox23.SelectedIndex == 75)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("4A");
+                    SAVE.WriteHex("4B");
                 }
                 else if (ComboBox23.SelectedIndex == 76)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("4B");
+                    SAVE.WriteHex("4C");
                 }
                 else if (ComboBox23.SelectedIndex == 77)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("4C");
+                    SAVE.WriteHex("4D");
                 }
                 else if (ComboBox23.SelectedIndex == 78)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("4D");
+                    SAVE.WriteHex("4E");
                 }
                 else if (ComboBox23.SelectedIndex == 79)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("4E");
+                    SAVE.WriteHex("4F");
                 }
                 else if (ComboBox23.SelectedIndex == 80)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("4F");
+                    SAVE.WriteHex("50");
                 }
                 else if (ComboBox23.SelectedIndex == 81)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("50");
+                    SAVE.WriteHex("51");
                 }
                 else if (ComboBox23.SelectedIndex == 82)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("51");
+                    SAVE.WriteHex("52");
                 }
                 else if (ComboBox23.SelectedIndex == 83)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("52");
+                    SAVE.WriteHex("53");
                 }
                 else if (ComboBox23.SelectedIndex == 84)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("53");
+                    SAVE.WriteHex("54");
                 }
                 else if (ComboBox23.SelectedIndex == 85)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("54");
+                    SAVE.WriteHex("55");
                 }
                 else if (ComboBox23.SelectedIndex == 86)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("55");
+                    SAVE.WriteHex("56");
                 }
                 else if (ComboBox23.SelectedIndex == 87)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("56");
+                    SAVE.WriteHex("57");
                 }
                 else if (ComboBox23.SelectedIndex == 88)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("57");
+                    SAVE.WriteHex("58");
                 }
                 else if (ComboBox23.SelectedIndex == 89)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("58");
+                    SAVE.WriteHex("59");
                 }
                 else if (ComboBox23.SelectedIndex == 90)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("59");
+                    SAVE.WriteHex("5A");
                 }
                 else if (ComboBox23.SelectedIndex == 91)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("5A");
+                    SAVE.WriteHex("5B");
                 }
                 else if (ComboBox23.SelectedIndex == 92)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("5B");
+                    SAVE.WriteHex("5C");
                 }
                 else if (ComboBox23.SelectedIndex == 93)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("5C");
+                    SAVE.WriteHex("5D");
                 }
                 else if (ComboBox23.SelectedIndex == 94)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("5D");
+                    SAVE.WriteHex("5E");
                 }
                 else if (ComboBox23.SelectedIndex == 95)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("5E");
+                    SAVE.WriteHex("5F");
                 }
                 else if (ComboBox23.SelectedIndex == 96)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("5F");
+                    SAVE.WriteHex("60");
                 }
                 else if (ComboBox23.SelectedIndex == 97)
                 {
                     SAVE.Position = 2399;
-                    SAVE.WriteHex("60");
+                    SAVE.WriteHex("61");
                 }
             }
             catch (Exception ex)

@@ -355,152 +355,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 else if (ComboBox18.SelectedIndex == 68)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("43");
+                    PS3.WriteHex("44");
                 }
                 else if (ComboBox18.SelectedIndex == 69)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("44");
+                    PS3.WriteHex("45");
                 }
                 else if (ComboBox18.SelectedIndex == 70)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("45");
+                    PS3.WriteHex("46");
                 }
                 else if (ComboBox18.SelectedIndex == 71)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("46");
+                    PS3.WriteHex("47");
                 }
                 else if (ComboBox18.SelectedIndex == 72)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("47");
+                    PS3.WriteHex("48");
                 }
                 else if (ComboBox18.SelectedIndex == 73)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("48");
+                    PS3.WriteHex("49");
                 }
                 else if (ComboBox18.SelectedIndex == 74)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("49");
+                    PS3.WriteHex("4A");
                 }
                 else if (ComboBox18.SelectedIndex == 75)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("4A");
+                    PS3.WriteHex("4B");
                 }
                 else if (ComboBox18.SelectedIndex == 76)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("4B");
+                    PS3.WriteHex("4C");
                 }
                 else if (ComboBox18.SelectedIndex == 77)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("4C");
+                    PS3.WriteHex("4D");
                 }
                 else if (ComboBox18.SelectedIndex == 78)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("4D");
+                    PS3.WriteHex("4E");
                 }
                 else if (ComboBox18.SelectedIndex == 79)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("4E");
+                    PS3.WriteHex("4F");
                 }
                 else if (ComboBox18.SelectedIndex == 80)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("4F");
+                    PS3.WriteHex("50");
                 }
                 else if (ComboBox18.SelectedIndex == 81)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("50");
+                    PS3.WriteHex("51");
                 }
                 else if (ComboBox18.SelectedIndex == 82)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("51");
+                    PS3.WriteHex("52");
                 }
                 else if (ComboBox18.SelectedIndex == 83)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("52");
+                    PS3.WriteHex("53");
                 }
                 else if (ComboBox18.SelectedIndex == 84)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("53");
+                    PS3.WriteHex("54");
                 }
                 else if (ComboBox18.SelectedIndex == 85)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("54");
+                    PS3.WriteHex("55");
                 }
                 else if (ComboBox18.SelectedIndex == 86)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("55");
+                    PS3.WriteHex("56");
                 }
                 else if (ComboBox18.SelectedIndex == 87)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("56");
+                    PS3.WriteHex("57");
                 }
                 else if (ComboBox18.SelectedIndex == 88)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("57");
+                    PS3.WriteHex("58");
                 }
                 else if (ComboBox18.SelectedIndex == 89)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("58");
+                    PS3.WriteHex("59");
                 }
                 else if (ComboBox18.SelectedIndex == 90)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("59");
+                    PS3.WriteHex("5A");
                 }
                 else if (ComboBox18.SelectedIndex == 91)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("5A");
+                    PS3.WriteHex("5B");
                 }
                 else if (ComboBox18.SelectedIndex == 92)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("5B");
+                    PS3.WriteHex("5C");
                 }
                 else if (ComboBox18.SelectedIndex == 93)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("5C");
+                    PS3.WriteHex("5D");
                 }
                 else if (ComboBox18.SelectedIndex == 94)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("5D");
+                    PS3.WriteHex("5E");
                 }
                 else if (ComboBox18.SelectedIndex == 95)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("5E");
+                    PS3.WriteHex("5F");
                 }
                 else if (ComboBox18.SelectedIndex == 96)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("5F");
+                    PS3.WriteHex("60");
                 }
                 else if (ComboBox18.SelectedIndex == 97)
                 {
                     PS3.Position = 2339;
-                    PS3.WriteHex("60");
+                    PS3.WriteHex("61");
                 }
             }
             catch (Exception ex)

@@ -18,7 +18,7 @@ namespace SaveEditor.Tests
         // Combo number -> the offset its handler writes.
         private static readonly Dictionary<int, long> WeaponCombos = new Dictionary<int, long>
         {
-            [1] = 19252, [2] = 19352, [3] = 19240, [4] = 19236, [5] = 19348, [6] = 19356, [7] = 19352, [8] = 19364,
+            [1] = 19252, [2] = 19244, [3] = 19240, [4] = 19236, [5] = 19348, [6] = 19356, [7] = 19352, [8] = 19364,
             [9] = 19476, [10] = 19468, [11] = 19464, [12] = 19460, [13] = 19588, [14] = 19580, [15] = 19576, [16] = 19572,
             [49] = 19700, [50] = 19692, [51] = 19688, [52] = 19684, [53] = 19812, [54] = 19804, [55] = 19800, [56] = 19796,
             [57] = 19924, [58] = 19916, [59] = 19912, [60] = 19908,
@@ -58,20 +58,17 @@ namespace SaveEditor.Tests
         }
 
         [Fact]
-        public void ASlotChoiceWritesItsValueWithTheRepeatedOneAt67And68()
+        public void ASlotChoiceWritesItsIndex()
         {
             using (var save = new Save())
             {
                 foreach (var combo in SlotCombos)
                 {
                     var box = save.Find<ComboBox>("ComboBox" + combo.Key);
-                    var choices = combo.Key <= 36
-                        ? new[] { (96, 0x60), (68, 0x44), (67, 0x43) }
-                        : new[] { (97, 0x60), (68, 0x43), (69, 0x44), (67, 0x43) };
-                    foreach (var (index, value) in choices)
+                    foreach (var index in new[] { box.Items.Count - 1, 68, 69, 67 })
                     {
                         box.SelectedIndex = index;
-                        Assert.True(save.Bytes(combo.Value, 1)[0] == value, $"ComboBox{combo.Key} choice {index}");
+                        Assert.True(save.Bytes(combo.Value, 1)[0] == index, $"ComboBox{combo.Key} choice {index}");
                     }
                 }
             }
@@ -88,7 +85,7 @@ namespace SaveEditor.Tests
         {
             var clips = new Dictionary<int, long>
             {
-                [11] = 19254, [12] = 19354, [13] = 19238, [14] = 19242, [15] = 19366, [16] = 19354, [17] = 19350, [18] = 19358,
+                [11] = 19254, [12] = 19246, [13] = 19238, [14] = 19242, [15] = 19366, [16] = 19354, [17] = 19350, [18] = 19358,
                 [19] = 19470, [20] = 19462, [21] = 19466, [22] = 19478, [23] = 19578, [24] = 19574, [25] = 19590, [26] = 19582,
                 [27] = 19694, [28] = 19702, [29] = 19690, [30] = 19686, [31] = 19806, [32] = 19814, [33] = 19802, [34] = 19798,
                 [35] = 19918, [36] = 19926, [37] = 19914, [38] = 19910,
@@ -114,7 +111,10 @@ namespace SaveEditor.Tests
             {
                 foreach (var (box, offset) in new[] { (3, 8740L), (6, 8652L), (8, 8960L), (10, 8864L) })
                     AssertTicking(save, "CheckBox" + box, offset, bigEndian);
-                AssertTicking(save, "CheckBox2", 9056, new byte[] { 0x7F, 0x96, 0x98, 0x00 });
+                var littleEndian = new byte[] { 0x7F, 0x96, 0x98, 0x00 };
+                AssertTicking(save, "CheckBox2", 9056, littleEndian);
+                foreach (var offset in new[] { 9116L, 9992L, 11264L, 11744L })
+                    Assert.Equal(littleEndian, save.Bytes(offset, 4));
                 AssertTicking(save, "CheckBox1", 2424, new byte[] { 0xFF, 0xFF, 0xFF, 0xFF });
             }
         }
