@@ -8,12 +8,11 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox30_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer FileWriter;
             Exception ex;
 
             try
             {
-                FileWriter = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer FileWriter = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
                 if (ComboBox30.SelectedIndex == 0)
                 {

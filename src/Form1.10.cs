@@ -9,10 +9,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox21_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Writer PackWriter;
             try
             {
-                PackWriter = new Writer(Filepath, Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using Writer PackWriter = new Writer(Filepath, Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 if (ComboBox21.SelectedIndex == 0)
                 {
                     PackWriter.Position = 2375L;

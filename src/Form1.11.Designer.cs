@@ -4,11 +4,10 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox29_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            global::PackageIO.Writer Writer;
             global::System.Exception ex;
             try
             {
-                Writer = new global::PackageIO.Writer(Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
+                using global::PackageIO.Writer Writer = new global::PackageIO.Writer(Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
                 if (ComboBox29.SelectedIndex == 0)
                 {
                     Writer.Position = 1903L;

@@ -12,7 +12,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                PackageIO.Writer pkgWriter = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using PackageIO.Writer pkgWriter = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
 
 

@@ -10,7 +10,7 @@ public partial class Form1
     {
         try
         {
-            var binaryWriter = new Writer(Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var binaryWriter = new Writer(Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
             if (ComboBox27.SelectedIndex == 0)
             {
                 binaryWriter.Position = 1903L;

@@ -8,11 +8,10 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox33_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer writer;
 
             try
             {
-                writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, System.IO.FileAccess.Write, FileShare.ReadWrite);
+                using PackageIO.Writer writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, System.IO.FileAccess.Write, FileShare.ReadWrite);
 
                 if ((ComboBox33.SelectedIndex == 0))
                 {

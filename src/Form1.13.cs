@@ -9,10 +9,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox28_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Writer writer = null;
             try
             {
-                writer = new Writer(Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using Writer writer = new Writer(Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 int index = ComboBox28.SelectedIndex;
                 if (index >= 0 && index <= 96)
                 {

@@ -7,7 +7,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 		{
 			try
 			{
-				var Writer = new global::PackageIO.Writer(Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
+				using var Writer = new global::PackageIO.Writer(Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
 				if ((this.ComboBox32.SelectedIndex == 0))
 				{
 					Writer.Position = 1903L;

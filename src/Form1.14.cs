@@ -12,7 +12,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 			try
 			{
 				// Open Save File
-				PackageIO.Writer SaveFile = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+				using PackageIO.Writer SaveFile = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
 				if (ComboBox31.SelectedIndex == 0) { SaveFile.Position = 1903; SaveFile.WriteHex("00"); }
 				else if (ComboBox31.SelectedIndex == 1) { SaveFile.Position = 1903; SaveFile.WriteHex("01"); }

@@ -4,10 +4,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox36_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            PackageIO.Writer IO;
             try
             {
-                IO = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer IO = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 if (ComboBox36.SelectedIndex == 0)
                 {
                     IO.Position = 1903L;

@@ -9,7 +9,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                PackageIO.Writer Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 if (ComboBox35.SelectedIndex == 0)
                 {
                     Writer.Position = 1903;

@@ -9,7 +9,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 		private void ComboBox47_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try {
-				PackageIO.Writer writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+				using PackageIO.Writer writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 				if (ComboBox47.SelectedIndex == 0) {
 					writer.Position = 1955L;
 					writer.WriteHex("00");

@@ -13,7 +13,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 	        {
 	            try
 	            {
-	                Writer writer = new Writer(this.Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write,
+	                using Writer writer = new Writer(this.Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write,
 	                    FileShare.ReadWrite);
 	                if (this.ComboBox34.SelectedIndex == 0)
 	                {

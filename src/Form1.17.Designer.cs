@@ -11,10 +11,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox46_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer Writer;
             try
             {
-                Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using PackageIO.Writer Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 int index = ComboBox46.SelectedIndex;
                 if (index >= 0 && index <= 97)
                 {

@@ -11,10 +11,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox43_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer writer;
             try
             {
-                writer = new PackageIO.Writer(Filepath);
+                using PackageIO.Writer writer = new PackageIO.Writer(Filepath);
                 if (ComboBox43.SelectedIndex == 0)
                 {
                     writer.Position = 1971;

@@ -9,11 +9,10 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox48_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Writer ChronoTriggerFix;
 
             try
             {
-                ChronoTriggerFix = new Writer(Filepath, Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write,
+                using Writer ChronoTriggerFix = new Writer(Filepath, Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write,
                     System.IO.FileShare.ReadWrite);
 
                 if (ComboBox48.SelectedIndex == 0)

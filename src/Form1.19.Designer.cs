@@ -8,10 +8,9 @@ namespace RE6_Save_Editor_PS3___PelraRix {
     public partial class Form1 : System.Windows.Forms.Form {
 
         private void ComboBox40_SelectedIndexChanged(object sender, System.EventArgs e) {
-            Writer writer;
             Exception ex;
             try {
-                writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using Writer writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox40.SelectedIndex == 0) {
                     writer.Position = 0x7BF;
                     writer.WriteHex("00");

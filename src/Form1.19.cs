@@ -17,7 +17,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
                 if (ComboBox45.SelectedIndex == 0)
                 {

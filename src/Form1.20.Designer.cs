@@ -13,7 +13,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new Writer(Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new Writer(Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 {
                     writer.Position = 1987L;
                     int selectedIndex = ComboBox39.SelectedIndex;

@@ -12,10 +12,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
         private void ComboBox44_SelectedIndexChanged(object sender, EventArgs e)
         {
             {
-                Writer writer;
                 try
                 {
-                    writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                    using Writer writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                     if (ComboBox44.SelectedIndex == 0)
                     {
                         writer.Position = 1967L;

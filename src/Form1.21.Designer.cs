@@ -12,7 +12,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 		{
 			try
 			{
-				Writer writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+				using Writer writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 				if (ComboBox38.SelectedIndex == 0)
 				{
 					writer.Position = 1991L;

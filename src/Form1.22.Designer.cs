@@ -10,10 +10,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox37_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Writer writer;
             try
             {
-                writer = new Writer(this.Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using Writer writer = new Writer(this.Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 				if (ComboBox37.SelectedIndex == 0)
                 {
                     writer.Position = 1995L;

@@ -12,10 +12,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void ComboBox41_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Writer _Writer = null;
             try
             {
-                _Writer = new Writer(Filepath);
+                using Writer _Writer = new Writer(Filepath);
 
                 if ((ComboBox41.SelectedIndex == 0))
                 {

@@ -12,7 +12,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void CheckBox5_CheckedChanged(object sender, EventArgs e)
         {
-            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
             if (CheckBox5.Checked == true)
             {
                 writer.Position = 13160L;
@@ -22,7 +22,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox4_CheckedChanged(object sender, EventArgs e)
         {
-            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
             if (CheckBox4.Checked == true)
             {
                 writer.Position = 13480L;
@@ -43,7 +43,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         // Writes 160 bytes of 99 at the offset, as CheckBox5_CheckedChanged does, when the box is ticked.
         private void FillWith99(CheckBox box, long offset)
         {
-            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
             if (box.Checked == true)
             {
                 writer.Position = offset;
@@ -53,7 +53,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox3_CheckedChanged(object sender, EventArgs e)
         {
-            Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
             if (CheckBox3.Checked == true)
             {
                 writer.Position = 8740L;

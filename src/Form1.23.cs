@@ -23,7 +23,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 		{
 			try
 			{
-				global::PackageIO.Writer writer = new global::PackageIO.Writer(this.Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
+				using global::PackageIO.Writer writer = new global::PackageIO.Writer(this.Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
 				int index = this.ComboBox62.SelectedIndex;
 				if (index >= 0 && index <= 97)
 				{
@@ -60,7 +60,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 		{
 			try
 			{
-				global::PackageIO.Writer writer = new global::PackageIO.Writer(this.Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
+				using global::PackageIO.Writer writer = new global::PackageIO.Writer(this.Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
 				int index = box.SelectedIndex;
 				if (index >= 0 && index <= 97)
 				{

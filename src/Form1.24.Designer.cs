@@ -6,7 +6,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void CheckBox2_CheckedChanged(object sender, System.EventArgs e)
         {
-            var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+            using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             if (CheckBox2.Checked)
             {
                 writer.Position = 9053;

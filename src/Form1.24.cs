@@ -8,10 +8,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox68_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer PS3Save = null;
             try
             {
-                PS3Save = new PackageIO.Writer(Filepath, PackageIO.Endian.Big);
+                using PackageIO.Writer PS3Save = new PackageIO.Writer(Filepath, PackageIO.Endian.Big);
                 var CD = ComboBox68.SelectedIndex;
 
                 if (CD == 0)

@@ -9,7 +9,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox1.Checked)
             {
@@ -27,7 +27,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox6_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox6.Checked)
             {
@@ -46,7 +46,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox8_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox8.Checked)
             {
@@ -71,7 +71,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox10_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox10.Checked)
             {
@@ -92,7 +92,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox11_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox11.Checked)
             {
@@ -105,7 +105,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox12_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox12.Checked)
             {
@@ -118,7 +118,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox14_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox14.Checked)
             {
@@ -132,7 +132,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox13_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox13.Checked)
             {
@@ -145,7 +145,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox15_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox15.Checked)
             {
@@ -158,7 +158,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox16_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox16.Checked)
             {
@@ -171,7 +171,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox18_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox18.Checked)
             {
@@ -184,7 +184,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox17_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox17.Checked)
             {
@@ -197,7 +197,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox20_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox20.Checked)
             {
@@ -210,7 +210,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox19_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox19.Checked)
             {
@@ -223,7 +223,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox22_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox22.Checked)
             {
@@ -236,7 +236,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox23_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox23.Checked)
             {
@@ -249,7 +249,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox24_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox24.Checked)
             {
@@ -262,7 +262,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox26_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox26.Checked)
             {
@@ -275,7 +275,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox25_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox25.Checked)
             {
@@ -288,7 +288,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox21_CheckedChanged(object sender, EventArgs e)
         {
-            var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
             if (CheckBox21.Checked)
             {
@@ -303,7 +303,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
                 if (ComboBox52.SelectedIndex == 0)
                 {
@@ -463,7 +463,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
                 if (ComboBox51.SelectedIndex == 0)
                 {
@@ -623,7 +623,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
                 if (ComboBox50.SelectedIndex == 0)
                 {

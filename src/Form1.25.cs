@@ -11,10 +11,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox76_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Writer save;
             try
             {
-                save = new Writer(Filepath, Endian.Big, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using Writer save = new Writer(Filepath, Endian.Big, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox76.SelectedIndex == 0)
                 {
                     save.Position = 12911L;

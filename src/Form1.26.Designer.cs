@@ -9,7 +9,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 if (ComboBox49.SelectedIndex == 0)
                 {
                     writer.Position = 19700L;
@@ -166,7 +166,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox30_CheckedChanged(object sender, EventArgs e)
         {
-            var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+            using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             if (CheckBox30.Checked)
             {
                 writer.Position = 19686L;
@@ -176,7 +176,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox29_CheckedChanged(object sender, EventArgs e)
         {
-            var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+            using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             if (CheckBox29.Checked)
             {
                 writer.Position = 19690L;
@@ -186,7 +186,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox27_CheckedChanged(object sender, EventArgs e)
         {
-            var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+            using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             if (CheckBox27.Checked)
             {
                 writer.Position = 19694L;
@@ -196,7 +196,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox28_CheckedChanged(object sender, EventArgs e)
         {
-            var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+            using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             if (CheckBox28.Checked)
             {
                 writer.Position = 19702L;
@@ -208,7 +208,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 if (ComboBox56.SelectedIndex == 0)
                 {
                     writer.Position = 19796L;
@@ -367,7 +367,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 if (ComboBox55.SelectedIndex == 0)
                 {
                     writer.Position = 19800L;
@@ -526,7 +526,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 if (ComboBox54.SelectedIndex == 0)
                 {
                     writer.Position = 19804L;

@@ -16,7 +16,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
             try
             {
-                Writer edit = new Writer(this.Filepath);
+                using Writer edit = new Writer(this.Filepath);
 
                 //Hunk
                 if (ComboBox71.SelectedIndex.Equals(0))

@@ -6,7 +6,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
                 if (this.ComboBox53.SelectedIndex == 0)
                 {
@@ -164,7 +164,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox34_CheckedChanged(object sender, System.EventArgs e)
         {
-            PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+            using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
             if (this.CheckBox34.Checked == true)
             {
@@ -175,7 +175,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox33_CheckedChanged(object sender, System.EventArgs e)
         {
-            PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+            using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
             if (this.CheckBox33.Checked == true)
             {
@@ -186,7 +186,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox31_CheckedChanged(object sender, System.EventArgs e)
         {
-            PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+            using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
             if (this.CheckBox31.Checked == true)
             {
@@ -197,7 +197,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox32_CheckedChanged(object sender, System.EventArgs e)
         {
-            PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+            using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
             if (this.CheckBox32.Checked == true)
             {
@@ -216,7 +216,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
             try
             {
-                PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
                 if (this.ComboBox60.SelectedIndex == 0)
                 {
@@ -375,7 +375,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
                 if (this.ComboBox59.SelectedIndex == 0)
                 {
@@ -534,7 +534,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
                 if (this.ComboBox58.SelectedIndex == 0)
                 {

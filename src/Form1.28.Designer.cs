@@ -11,7 +11,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox57.SelectedIndex == 0)
                 {
                     wr.Position = 19924L;
@@ -167,7 +167,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         }
         private void CheckBox38_CheckedChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
             if (CheckBox38.Checked == true)
             {
                 wr.Position = 19910L;
@@ -176,7 +176,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         }
         private void CheckBox37_CheckedChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
             if (CheckBox37.Checked == true)
             {
                 wr.Position = 19914L;
@@ -185,7 +185,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         }
         private void CheckBox35_CheckedChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
             if (CheckBox35.Checked == true)
             {
                 wr.Position = 19918L;
@@ -194,7 +194,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         }
         private void CheckBox36_CheckedChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
             if (CheckBox36.Checked == true)
             {
                 wr.Position = 19926L;

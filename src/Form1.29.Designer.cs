@@ -4,10 +4,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox61_SelectedIndexChanged(object sender, global::System.EventArgs e)
         {
-            PackageIO.Writer bwPS3file;
             try
             {
-                bwPS3file = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer bwPS3file = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
                 var withBlock = bwPS3file;
                 if (ComboBox61.SelectedIndex == 0)
                 {

@@ -126,7 +126,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var Reader = new PackageIO.Reader(Filepath, PackageIO.Endian.Big, 0L, FileAccess.Read, FileShare.ReadWrite);
+                using var Reader = new PackageIO.Reader(Filepath, PackageIO.Endian.Big, 0L, FileAccess.Read, FileShare.ReadWrite);
                 Reader.Position = 1784L;
                 points = Conversions.ToString(Reader.Position);
                 NumericUpDown1.Value = Reader.ReadInt32();
@@ -176,7 +176,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 Writer.Position = Conversions.ToLong(points);
                 Writer.WriteInt32(Convert.ToInt32(NumericUpDown1.Value));
 
@@ -230,7 +230,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox1.SelectedIndex == 0)
                 {
                     Writer.Position = 19252L;
@@ -392,7 +392,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox2.SelectedIndex == 0)
                 {
                     Writer.Position = 19244L;
@@ -554,7 +554,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox3.SelectedIndex == 0)
                 {
                     Writer.Position = 19240L;

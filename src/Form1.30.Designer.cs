@@ -16,7 +16,7 @@ public partial class Form1
     {
         try
         {
-            var writer = new Writer(Filepath);
+            using var writer = new Writer(Filepath);
             if (ComboBox64.SelectedIndex == 0)
             {
                 writer.Position = 12943L;

@@ -10,10 +10,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox66_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer w;
             try
             {
-                w = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using PackageIO.Writer w = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox66.SelectedIndex == 0)
                 {
                     w.Position = 12947L;

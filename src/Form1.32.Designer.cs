@@ -12,10 +12,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void ComboBox69_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Writer wf;
             try
             {
-                wf = new Writer(Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using Writer wf = new Writer(Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox69.SelectedIndex == 0)
                 {
                     wf.Position = 12899L;

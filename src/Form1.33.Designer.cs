@@ -9,7 +9,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             try
             {
 
-                var Stream = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using var Stream = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
                 if (ComboBox70.SelectedIndex == 0)
                 {

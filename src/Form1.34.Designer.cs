@@ -14,7 +14,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-            var save = new Writer(Filepath,Endian.Big,0,FileMode.Open,FileAccess.Write,FileShare.ReadWrite);
+            using var save = new Writer(Filepath,Endian.Big,0,FileMode.Open,FileAccess.Write,FileShare.ReadWrite);
             if (ComboBox72.SelectedIndex == 0)
             {
                 { save.Position = 12907L; save.WriteHex("00"); }

@@ -10,10 +10,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
 	{
 		private void ComboBox74_SelectedIndexChanged(global::System.Object sender, EventArgs e)
 		{
-			PackageIO.Writer writer;
 			try
 			{
-				writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+				using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 				if (this.ComboBox74.SelectedIndex == 0)
 				{
 					writer.Position = 12927L;

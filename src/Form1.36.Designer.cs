@@ -6,10 +6,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox75_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            PackageIO.Writer writer;
             try
             {
-                writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 if (ComboBox75.SelectedIndex == 0)
                 {
                     writer.Position = 0x3273L;

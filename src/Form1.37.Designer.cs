@@ -7,11 +7,10 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox73_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer Save;
 
             try
             {
-                Save = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer Save = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
 
                 if (ComboBox73.SelectedIndex == 0)
                 {

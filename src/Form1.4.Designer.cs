@@ -10,11 +10,10 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox19_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PackageIO.Writer writer;
             Exception exception;
             try
             {
-                writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox19.SelectedIndex == 0)
                 {
                     writer.Position = 0x92fL;

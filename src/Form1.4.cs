@@ -14,8 +14,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                Writer writer;
-                writer = new Writer(this.Filepath,
+                using Writer writer = new Writer(this.Filepath,
                                     Endian.Big,
                                     0L,
                                     FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
@@ -177,8 +176,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                Writer writer;
-                writer = new Writer(this.Filepath,
+                using Writer writer = new Writer(this.Filepath,
                                     Endian.Big,
                                     0L,
                                     FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
@@ -340,8 +338,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                Writer writer;
-                writer = new Writer(this.Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using Writer writer = new Writer(this.Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (this.ComboBox7.SelectedIndex == 0)
                 {
                     writer.Position = 19352;
@@ -500,8 +497,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                Writer writer;
-                writer = new Writer(this.Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using Writer writer = new Writer(this.Filepath, Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (this.ComboBox6.SelectedIndex == 0)
                 {
                     writer.Position = 19356;

@@ -6,7 +6,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new global::PackageIO.Writer(Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
+                using var writer = new global::PackageIO.Writer(Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
                 if (ComboBox20.SelectedIndex == 0)
                 {
                     writer.Position = 2363L;

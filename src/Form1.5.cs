@@ -14,7 +14,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var Writer = new Writer(Filepath);
+                using var Writer = new Writer(Filepath);
                 {
                     if (ComboBox5.SelectedIndex == 0)
                     {
@@ -175,7 +175,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var Writer = new Writer(Filepath);
+                using var Writer = new Writer(Filepath);
                 {
                     if (ComboBox12.SelectedIndex == 0)
                     {
@@ -336,7 +336,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var Writer = new Writer(Filepath);
+                using var Writer = new Writer(Filepath);
                 {
                     if (ComboBox11.SelectedIndex == 0)
                     {
@@ -497,7 +497,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var Writer = new Writer(Filepath);
+                using var Writer = new Writer(Filepath);
                 {
                     if (ComboBox10.SelectedIndex == 0)
                     {

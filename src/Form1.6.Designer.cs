@@ -8,10 +8,9 @@ public partial class Form1 : System.Windows.Forms.Form
 {
 	void ComboBox22_SelectedIndexChanged(object sender, System.EventArgs e)
 	{
-		PackageIO.Writer binWriter;
 
 		try {
-			binWriter = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+			using PackageIO.Writer binWriter = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
 			if (ComboBox22.SelectedIndex == 0) {
 				binWriter.Position = 0x953;

@@ -10,7 +10,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox9.SelectedIndex == 0)
                 {
                     writer.Position = 19476;
@@ -195,7 +195,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox16.SelectedIndex == 0)
                 {
                     writer.Position = 19572;
@@ -380,7 +380,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox15.SelectedIndex == 0)
                 {
                     writer.Position = 19576;
@@ -565,7 +565,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox14.SelectedIndex == 0)
                 {
                     writer.Position = 19580;

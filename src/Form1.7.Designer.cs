@@ -11,7 +11,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                PackageIO.Writer SAVE = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                using PackageIO.Writer SAVE = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 if (ComboBox23.SelectedIndex == 0)
                 {
                     SAVE.Position = 2399;

@@ -14,7 +14,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                Writer writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using Writer writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox13.SelectedIndex == 0)
                 {
                     writer.Position = 19588L;

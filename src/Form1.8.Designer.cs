@@ -10,7 +10,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox25.SelectedIndex == 0)
                 {
                     writer.Position = 1903L;

@@ -9,7 +9,7 @@ namespace RE6_Save_Editor_PS3___PelraRix {
     public partial class Form1 : Form {
         private void ComboBox17_SelectedIndexChanged(object sender, EventArgs e) {
             try {
-                var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox17.SelectedIndex == 0) {
                     writer.Position = 2327L;
                     writer.WriteHex("00");

@@ -12,7 +12,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var writer = new Writer(Filepath);
+                using var writer = new Writer(Filepath);
 
                 if (ComboBox26.SelectedIndex == 0)
                 {

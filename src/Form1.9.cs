@@ -10,7 +10,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                var PS3 = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var PS3 = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
                 if (ComboBox18.SelectedIndex == 0)
                 {

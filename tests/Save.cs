@@ -31,9 +31,10 @@ namespace SaveEditor.Tests
             typeof(Form1).GetMethod(method, Private).Invoke(Form, arguments);
         }
 
+        // Reads the save as another program would, alone: a writer or reader the editor left open fails it.
         public byte[] Bytes(long offset, int count)
         {
-            using (var stream = new FileStream(Path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var stream = new FileStream(Path, FileMode.Open, FileAccess.Read, FileShare.None))
             {
                 var bytes = new byte[count];
                 stream.Position = offset;

@@ -1,6 +1,6 @@
 // Stand-in for PackageIO, the outside library that the editor reads and writes saves
 // through and that no package registry serves. It holds only the members the editor
-// calls. The editor never closes a Writer, so every write reaches the file at once.
+// calls. A Writer or Reader closes its file when disposed; every write reaches the file at once.
 using System;
 using System.IO;
 
@@ -12,7 +12,7 @@ namespace PackageIO
         Big
     }
 
-    public class Writer
+    public class Writer : IDisposable
     {
         private readonly FileStream stream;
         private readonly Endian endian;
@@ -56,6 +56,11 @@ namespace PackageIO
             Write(InOrder(BitConverter.GetBytes(value), endian));
         }
 
+        public void Dispose()
+        {
+            stream.Dispose();
+        }
+
         private void Write(byte[] bytes)
         {
             stream.Write(bytes, 0, bytes.Length);
@@ -71,7 +76,7 @@ namespace PackageIO
         }
     }
 
-    public class Reader
+    public class Reader : IDisposable
     {
         private readonly FileStream stream;
         private readonly Endian endian;
@@ -97,6 +102,11 @@ namespace PackageIO
         public int ReadInt32()
         {
             return BitConverter.ToInt32(Read(4), 0);
+        }
+
+        public void Dispose()
+        {
+            stream.Dispose();
         }
 
         private byte[] Read(int count)
