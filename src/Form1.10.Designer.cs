@@ -504,6 +504,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
                 ProjectData.SetProjectError(ex2);
                 ex = ex2;
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }

@@ -498,6 +498,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception);
                 ex = exception;
+                global::Microsoft.VisualBasic.Interaction.MsgBox(global::Microsoft.VisualBasic.Conversion.ErrorToString(), global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }

@@ -501,6 +501,7 @@ public partial class Form1
         {
             ProjectData.SetProjectError(ex2);
             var ex = ex2;
+            Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             ProjectData.ClearProjectError();
         }
     }

@@ -595,7 +595,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
             catch (Exception ex)
             {
-               
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
     }

@@ -792,6 +792,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 	            catch (Exception ex)
 	            {
 	                ProjectData.SetProjectError(ex);
+	                Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
 	                ProjectData.ClearProjectError();
 	            }
 	        }

@@ -25,6 +25,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }

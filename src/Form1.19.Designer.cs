@@ -407,6 +407,7 @@ namespace RE6_Save_Editor_PS3___PelraRix {
             catch (Exception ex1) {
                 ProjectData.SetProjectError(ex1);
                 ex = ex1;
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }

@@ -510,9 +510,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     writer.WriteHex("61");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Handle exception silently
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
     }

@@ -510,6 +510,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 {
                     ProjectData.SetProjectError(exception);
                     Exception ex = exception;
+                    Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                     ProjectData.ClearProjectError();
                 }
             }

@@ -12,21 +12,35 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void CheckBox5_CheckedChanged(object sender, EventArgs e)
         {
-            using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (CheckBox5.Checked == true)
+            try
             {
-                writer.Position = 13160L;
-                writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+                using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (CheckBox5.Checked == true)
+                {
+                    writer.Position = 13160L;
+                    writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
         private void CheckBox4_CheckedChanged(object sender, EventArgs e)
         {
-            using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (CheckBox4.Checked == true)
+            try
             {
-                writer.Position = 13480L;
-                writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+                using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (CheckBox4.Checked == true)
+                {
+                    writer.Position = 13480L;
+                    writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
@@ -43,31 +57,45 @@ namespace RE6_Save_Editor_PS3___PelraRix
         // Writes 160 bytes of 99 at the offset, as CheckBox5_CheckedChanged does, when the box is ticked.
         private void FillWith99(CheckBox box, long offset)
         {
-            using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (box.Checked == true)
+            try
             {
-                writer.Position = offset;
-                writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+                using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (box.Checked == true)
+                {
+                    writer.Position = offset;
+                    writer.WriteHex("63636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363636363");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
         private void CheckBox3_CheckedChanged(object sender, EventArgs e)
         {
-            using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (CheckBox3.Checked == true)
+            try
             {
-                writer.Position = 8740L;
-                writer.WriteInt32(Conversions.ToInteger("9999999"));
-                writer.Position = 8752L;
-                writer.WriteInt32(Conversions.ToInteger("9999999"));
-                writer.Position = 8760L;
-                writer.WriteInt32(Conversions.ToInteger("9999999"));
-                writer.Position = 8764L;
-                writer.WriteInt32(Conversions.ToInteger("9999999"));
-                writer.Position = 8768L;
-                writer.WriteHex("00000000");
-                writer.Position = 8772L;
-                writer.WriteHex("00000000");
+                using Writer writer = new Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (CheckBox3.Checked == true)
+                {
+                    writer.Position = 8740L;
+                    writer.WriteInt32(Conversions.ToInteger("9999999"));
+                    writer.Position = 8752L;
+                    writer.WriteInt32(Conversions.ToInteger("9999999"));
+                    writer.Position = 8760L;
+                    writer.WriteInt32(Conversions.ToInteger("9999999"));
+                    writer.Position = 8764L;
+                    writer.WriteInt32(Conversions.ToInteger("9999999"));
+                    writer.Position = 8768L;
+                    writer.WriteHex("00000000");
+                    writer.Position = 8772L;
+                    writer.WriteHex("00000000");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
     }

@@ -36,6 +36,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 			{
 				ProjectData.SetProjectError(ex);
 				global::System.Exception ex2 = ex;
+				Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -72,6 +73,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
 			catch (global::System.Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
 				ProjectData.ClearProjectError();
 			}
 		}

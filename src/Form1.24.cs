@@ -504,8 +504,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     PS3Save.WriteHex("61");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
     }

@@ -9,15 +9,21 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox1.Checked)
+            try
             {
-                // SETS £1 AMMO COUNT
-                pkg.Position = 0x0978;
-                pkg.WriteHex("FFFFFFFF");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox1.Checked)
+                {
+                    // SETS £1 AMMO COUNT
+                    pkg.Position = 0x0978;
+                    pkg.WriteHex("FFFFFFFF");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void NumericUpDown20_ValueChanged(object sender, EventArgs e)
@@ -27,276 +33,389 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
         private void CheckBox6_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox6.Checked)
+            try
             {
-                // SETS INFINITYAMMO
-                pkg.Position = 0x21CC;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x21D8;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x21E8;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x21EC;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox6.Checked)
+                {
+                    // SETS INFINITYAMMO
+                    pkg.Position = 0x21CC;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x21D8;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x21E8;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x21EC;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox8_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox8.Checked)
+            try
             {
-                // SETS INFINITYMAG
-                pkg.Position = 0x2300;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x230C;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x2314;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x2318;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x231C;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x2320;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x2324;
-                pkg.WriteHex("00000000");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox8.Checked)
+                {
+                    // SETS INFINITYMAG
+                    pkg.Position = 0x2300;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x230C;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x2314;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x2318;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x231C;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x2320;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x2324;
+                    pkg.WriteHex("00000000");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox10_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox10.Checked)
+            try
             {
-                // SETS INFINITYSMG
-                pkg.Position = 0x22A0;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x22B8;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x22C0;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x22C4;
-                pkg.WriteInt32(Conversions.ToInteger("9999999"));
-                pkg.Position = 0x22C8;
-                pkg.WriteHex("00000000");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox10.Checked)
+                {
+                    // SETS INFINITYSMG
+                    pkg.Position = 0x22A0;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x22B8;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x22C0;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x22C4;
+                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.Position = 0x22C8;
+                    pkg.WriteHex("00000000");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox11_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox11.Checked)
+            try
             {
-                // SETS INFINITYCLIP1
-                pkg.Position = 0x4B36;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox11.Checked)
+                {
+                    // SETS INFINITYCLIP1
+                    pkg.Position = 0x4B36;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox12_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox12.Checked)
+            try
             {
-                // SETS INFINITYCLIP2
-                pkg.Position = 0x4B2E;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox12.Checked)
+                {
+                    // SETS INFINITYCLIP2
+                    pkg.Position = 0x4B2E;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox14_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox14.Checked)
+            try
             {
-                // SETS INFINITYCLIP4
-                pkg.Position = 0x4B2A;
-                pkg.WriteHex("3075");
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+
+                if (CheckBox14.Checked)
+                {
+                    // SETS INFINITYCLIP4
+                    pkg.Position = 0x4B2A;
+                    pkg.WriteHex("3075");
+                }
             }
-
-
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox13_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox13.Checked)
+            try
             {
-                // SETS INFINITYCLIP3
-                pkg.Position = 0x4B26;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox13.Checked)
+                {
+                    // SETS INFINITYCLIP3
+                    pkg.Position = 0x4B26;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox15_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox15.Checked)
+            try
             {
-                // SETS INFINITYCLIP5
-                pkg.Position = 0x4BA6;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox15.Checked)
+                {
+                    // SETS INFINITYCLIP5
+                    pkg.Position = 0x4BA6;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox16_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox16.Checked)
+            try
             {
-                // SETS INFINITYCLIP6
-                pkg.Position = 0x4B9A;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox16.Checked)
+                {
+                    // SETS INFINITYCLIP6
+                    pkg.Position = 0x4B9A;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox18_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox18.Checked)
+            try
             {
-                // SETS INFINITYCLIP7
-                pkg.Position = 0x4B9E;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox18.Checked)
+                {
+                    // SETS INFINITYCLIP7
+                    pkg.Position = 0x4B9E;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox17_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox17.Checked)
+            try
             {
-                // SETS INFINITYCLIP8
-                pkg.Position = 0x4B96;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox17.Checked)
+                {
+                    // SETS INFINITYCLIP8
+                    pkg.Position = 0x4B96;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox20_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox20.Checked)
+            try
             {
-                // SETS INFINITYCLIP1.2
-                pkg.Position = 0x4C06;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox20.Checked)
+                {
+                    // SETS INFINITYCLIP1.2
+                    pkg.Position = 0x4C06;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox19_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox19.Checked)
+            try
             {
-                // SETS INFINITYCLIP1.3
-                pkg.Position = 0x4C0E;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox19.Checked)
+                {
+                    // SETS INFINITYCLIP1.3
+                    pkg.Position = 0x4C0E;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox22_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox22.Checked)
+            try
             {
-                // SETS INFINITYCLIP1.4
-                pkg.Position = 0x4C16;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox22.Checked)
+                {
+                    // SETS INFINITYCLIP1.4
+                    pkg.Position = 0x4C16;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox23_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox23.Checked)
+            try
             {
-                // SETS INFINITYCLIP2.1
-                pkg.Position = 0x4C7A;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox23.Checked)
+                {
+                    // SETS INFINITYCLIP2.1
+                    pkg.Position = 0x4C7A;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox24_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox24.Checked)
+            try
             {
-                // SETS INFINITYCLIP2.2
-                pkg.Position = 0x4C76;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox24.Checked)
+                {
+                    // SETS INFINITYCLIP2.2
+                    pkg.Position = 0x4C76;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox26_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox26.Checked)
+            try
             {
-                // SETS INFINITYCLIP2.3
-                pkg.Position = 0x4C7E;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox26.Checked)
+                {
+                    // SETS INFINITYCLIP2.3
+                    pkg.Position = 0x4C7E;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox25_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox25.Checked)
+            try
             {
-                // SETS INFINITYCLIP2.4
-                pkg.Position = 0x4C86;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox25.Checked)
+                {
+                    // SETS INFINITYCLIP2.4
+                    pkg.Position = 0x4C86;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void CheckBox21_CheckedChanged(object sender, EventArgs e)
         {
-            using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-
-            if (CheckBox21.Checked)
+            try
             {
-                // SETS INFINITYCLIP1.1
-                pkg.Position = 0x4C0A;
-                pkg.WriteHex("3075");
-            }
+                using var pkg = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
 
+                if (CheckBox21.Checked)
+                {
+                    // SETS INFINITYCLIP1.1
+                    pkg.Position = 0x4C0A;
+                    pkg.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+            }
         }
 
         private void ComboBox52_SelectedIndexChanged(object sender, EventArgs e)
@@ -453,8 +572,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 }
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
 
         }
@@ -613,8 +733,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 }
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
 
         }
@@ -773,8 +894,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 }
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
 
         }

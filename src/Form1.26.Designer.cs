@@ -160,47 +160,76 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
                 ProjectData.SetProjectError(ex);
                 Exception err = ex;
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
 
         private void CheckBox30_CheckedChanged(object sender, EventArgs e)
         {
-            using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            if (CheckBox30.Checked)
+            try
             {
-                writer.Position = 19686L;
-                writer.WriteHex("3075");
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                if (CheckBox30.Checked)
+                {
+                    writer.Position = 19686L;
+                    writer.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
         private void CheckBox29_CheckedChanged(object sender, EventArgs e)
         {
-            using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            if (CheckBox29.Checked)
+            try
             {
-                writer.Position = 19690L;
-                writer.WriteHex("3075");
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                if (CheckBox29.Checked)
+                {
+                    writer.Position = 19690L;
+                    writer.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
         private void CheckBox27_CheckedChanged(object sender, EventArgs e)
         {
-            using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            if (CheckBox27.Checked)
+            try
             {
-                writer.Position = 19694L;
-                writer.WriteHex("3075");
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                if (CheckBox27.Checked)
+                {
+                    writer.Position = 19694L;
+                    writer.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
         private void CheckBox28_CheckedChanged(object sender, EventArgs e)
         {
-            using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            if (CheckBox28.Checked)
+            try
             {
-                writer.Position = 19702L;
-                writer.WriteHex("3075");
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                if (CheckBox28.Checked)
+                {
+                    writer.Position = 19702L;
+                    writer.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
@@ -359,6 +388,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
                 ProjectData.SetProjectError(ex);
                 Exception err = ex;
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -518,6 +548,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
                 ProjectData.SetProjectError(ex);
                 Exception err = ex;
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -677,6 +708,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
                 ProjectData.SetProjectError(ex);
                 Exception err = ex;
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }

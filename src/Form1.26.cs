@@ -704,7 +704,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     edit.WriteHex("61");
                 };
             }
-            catch (Exception) { };
+            catch (Exception ex) { Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null); };
             
             }
 

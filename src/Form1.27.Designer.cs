@@ -158,51 +158,80 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (System.Exception err)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(err);
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
 
         private void CheckBox34_CheckedChanged(object sender, System.EventArgs e)
         {
-            using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-
-            if (this.CheckBox34.Checked == true)
+            try
             {
-                writer.Position = 19798L;
-                writer.WriteHex("3075");
+                using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+
+                if (this.CheckBox34.Checked == true)
+                {
+                    writer.Position = 19798L;
+                    writer.WriteHex("3075");
+                }
+            }
+            catch (System.Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
         private void CheckBox33_CheckedChanged(object sender, System.EventArgs e)
         {
-            using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-
-            if (this.CheckBox33.Checked == true)
+            try
             {
-                writer.Position = 19802L;
-                writer.WriteHex("3075");
+                using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+
+                if (this.CheckBox33.Checked == true)
+                {
+                    writer.Position = 19802L;
+                    writer.WriteHex("3075");
+                }
+            }
+            catch (System.Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
         private void CheckBox31_CheckedChanged(object sender, System.EventArgs e)
         {
-            using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-
-            if (this.CheckBox31.Checked == true)
+            try
             {
-                writer.Position = 19806L;
-                writer.WriteHex("3075");
+                using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+
+                if (this.CheckBox31.Checked == true)
+                {
+                    writer.Position = 19806L;
+                    writer.WriteHex("3075");
+                }
+            }
+            catch (System.Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
         private void CheckBox32_CheckedChanged(object sender, System.EventArgs e)
         {
-            using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-
-            if (this.CheckBox32.Checked == true)
+            try
             {
-                writer.Position = 19814L;
-                writer.WriteHex("3075");
+                using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+
+                if (this.CheckBox32.Checked == true)
+                {
+                    writer.Position = 19814L;
+                    writer.WriteHex("3075");
+                }
+            }
+            catch (System.Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
@@ -367,6 +396,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (System.Exception err)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(err);
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
@@ -526,6 +556,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (System.Exception err)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(err);
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
@@ -685,6 +716,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (System.Exception err)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(err);
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }

@@ -162,43 +162,72 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
                 ProjectData.SetProjectError(ex);
                 Exception ex2 = ex;
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
         private void CheckBox38_CheckedChanged(object sender, EventArgs e)
         {
-            using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (CheckBox38.Checked == true)
+            try
             {
-                wr.Position = 19910L;
-                wr.WriteHex("3075");
+                using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (CheckBox38.Checked == true)
+                {
+                    wr.Position = 19910L;
+                    wr.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
         private void CheckBox37_CheckedChanged(object sender, EventArgs e)
         {
-            using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (CheckBox37.Checked == true)
+            try
             {
-                wr.Position = 19914L;
-                wr.WriteHex("3075");
+                using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (CheckBox37.Checked == true)
+                {
+                    wr.Position = 19914L;
+                    wr.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
         private void CheckBox35_CheckedChanged(object sender, EventArgs e)
         {
-            using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (CheckBox35.Checked == true)
+            try
             {
-                wr.Position = 19918L;
-                wr.WriteHex("3075");
+                using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (CheckBox35.Checked == true)
+                {
+                    wr.Position = 19918L;
+                    wr.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
         private void CheckBox36_CheckedChanged(object sender, EventArgs e)
         {
-            using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-            if (CheckBox36.Checked == true)
+            try
             {
-                wr.Position = 19926L;
-                wr.WriteHex("3075");
+                using PackageIO.Writer wr = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                if (CheckBox36.Checked == true)
+                {
+                    wr.Position = 19926L;
+                    wr.WriteHex("3075");
+                }
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
     }

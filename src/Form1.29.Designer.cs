@@ -499,8 +499,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     withBlock.WriteHex("61");
                 }
             }
-            catch (global::System.Exception)
+            catch (global::System.Exception ex)
             {
+                global::Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
     }

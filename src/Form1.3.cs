@@ -216,6 +216,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
+                Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -380,6 +381,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
+                Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -542,6 +544,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
+                Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -704,6 +707,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
+                Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }

@@ -511,6 +511,7 @@ public partial class Form1
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
+            Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
             ProjectData.ClearProjectError();
         }
     }

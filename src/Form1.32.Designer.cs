@@ -510,6 +510,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
                 ProjectData.SetProjectError(ex);
                 Exception wex = ex;
+                Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }

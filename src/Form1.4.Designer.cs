@@ -509,6 +509,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             {
                 ProjectData.SetProjectError(exception1);
                 exception = exception1;
+                Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }

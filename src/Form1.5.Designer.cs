@@ -501,6 +501,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (global::System.Exception ex)
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                global::Microsoft.VisualBasic.Interaction.MsgBox(global::Microsoft.VisualBasic.Conversion.ErrorToString(), global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }

@@ -187,7 +187,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             }
             catch (Exception ex)
             {
-
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
@@ -372,7 +372,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             }
             catch (Exception ex)
             {
-
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
@@ -557,7 +557,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
             }
             catch (Exception ex)
             {
-
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
 
@@ -741,8 +741,8 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 }
             }
             catch(Exception ex)
-            { 
-
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             }
         }
     }

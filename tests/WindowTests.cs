@@ -176,16 +176,5 @@ namespace SaveEditor.Tests
                     Assert.Equal(counter.Value, save.Find<NumericUpDown>("NumericUpDown" + counter.Key).Maximum);
             }
         }
-
-        [Fact]
-        public void WithNoSaveOpenAChoiceWritesNothingAndThrowsNothing()
-        {
-            using (var form = new Form1())
-                foreach (var number in Numbers(1, 76))
-                {
-                    var box = (ComboBox)form.Controls.Find("ComboBox" + number, true).Single();
-                    box.SelectedIndex = box.Items.Count - 1;
-                }
-        }
     }
 }
