@@ -3607,7 +3607,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         internal System.Windows.Forms.Label Label47;
 
         // The choices of the slot combos, named in the order of ComboBox71's handler; the 97-choice
-        // combos, whose handlers stop at 60, leave out the last.
+        // combos, whose handlers stop at index 96, leave out the last.
         private static readonly object[] SlotChoices = new object[] {
             "Hunk",
             "Chris",
