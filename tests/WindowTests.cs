@@ -36,6 +36,8 @@ namespace SaveEditor.Tests
         {
             foreach (var number in Numbers(37, 48))
                 SlotCombos[number] = 1995 - 4 * (number - 37);
+            foreach (var number in Numbers(17, 24))
+                SlotCombos[number] = 2327 + 12 * (number - 17);
         }
 
         [Fact]
@@ -65,7 +67,7 @@ namespace SaveEditor.Tests
                 foreach (var combo in SlotCombos)
                 {
                     var box = save.Find<ComboBox>("ComboBox" + combo.Key);
-                    foreach (var index in new[] { box.Items.Count - 1, 68, 69, 67 })
+                    foreach (var index in new[] { box.Items.Count - 1, 68, 69, 67 }.Where(index => index < box.Items.Count))
                     {
                         box.SelectedIndex = index;
                         Assert.True(save.Bytes(combo.Value, 1)[0] == index, $"ComboBox{combo.Key} choice {index}");
@@ -128,7 +130,7 @@ namespace SaveEditor.Tests
         public void EveryControlSitsOnAPageAloneWithItsChoices()
         {
             var items = WeaponCombos.Keys.Where(n => n >= 9 && n <= 12 || n >= 49).ToDictionary(n => n, n => 29);
-            foreach (var number in SlotCombos.Keys)
+            foreach (var number in SlotCombos.Keys.Where(n => n > 24))
                 items[number] = number <= 36 ? 97 : 98;
             var counters = new Dictionary<int, decimal> { [1] = int.MaxValue, [2] = int.MaxValue, [3] = int.MaxValue, [22] = int.MaxValue, [23] = int.MaxValue,
                 [4] = short.MaxValue, [5] = short.MaxValue, [8] = short.MaxValue, [12] = short.MaxValue };
