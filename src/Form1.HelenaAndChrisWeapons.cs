@@ -163,10 +163,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     }
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex1);
-                var ex2 = ex1;
+                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -325,10 +324,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     }
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex1);
-                var ex2 = ex1;
+                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -487,10 +485,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     }
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex1);
-                var ex2 = ex1;
+                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -649,10 +646,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     }
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex1);
-                var ex2 = ex1;
+                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }

@@ -159,7 +159,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception err = ex;
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -387,7 +386,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception err = ex;
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -547,7 +545,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception err = ex;
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -707,7 +704,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception err = ex;
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }

@@ -167,7 +167,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception1 = ex;
                 Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -330,7 +329,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception1 = ex;
                 Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -490,7 +488,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception1 = ex;
                 Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -650,7 +647,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception1 = ex;
                 Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }

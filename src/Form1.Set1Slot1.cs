@@ -497,10 +497,9 @@ public partial class Form1
                 binaryWriter.WriteHex("60");
             }
         }
-        catch (Exception ex2)
+        catch (Exception ex)
         {
-            ProjectData.SetProjectError(ex2);
-            var ex = ex2;
+            ProjectData.SetProjectError(ex);
             Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
             ProjectData.ClearProjectError();
         }

@@ -592,7 +592,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (System.Exception ex)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                var ErrMsg = ex.Message;
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }

@@ -4,7 +4,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox29_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            global::System.Exception ex;
             try
             {
                 using global::PackageIO.Writer Writer = new global::PackageIO.Writer(Filepath, global::PackageIO.Endian.Big, 0L, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Write, global::System.IO.FileShare.ReadWrite);
@@ -494,10 +493,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     Writer.WriteHex("60");
                 }
             }
-            catch (global::System.Exception exception)
+            catch (global::System.Exception ex)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception);
-                ex = exception;
+                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 global::Microsoft.VisualBasic.Interaction.MsgBox(global::Microsoft.VisualBasic.Conversion.ErrorToString(), global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }

@@ -8,8 +8,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox30_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Exception ex;
-
             try
             {
                 using PackageIO.Writer FileWriter = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
@@ -500,10 +498,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     FileWriter.WriteHex("60");
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex2);
-                ex = ex2;
+                ProjectData.SetProjectError(ex);
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }

@@ -494,10 +494,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
 					Writer.WriteHex("60");
 				}
 			}
-			catch (global::System.Exception eventArgsE)
+			catch (global::System.Exception ex)
 			{
-				global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(eventArgsE);
-				var eventArgsA = eventArgsE;
+				global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
 				global::Microsoft.VisualBasic.Interaction.MsgBox(global::Microsoft.VisualBasic.Conversion.ErrorToString(), global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}

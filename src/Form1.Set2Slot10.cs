@@ -17,9 +17,8 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 int index = ComboBox46.SelectedIndex;
                 if (index >= 0 && index <= 97)
                 {
-                    int value = index;
                     Writer.Position = 1959L;
-                    Writer.WriteHex(value.ToString("X2"));
+                    Writer.WriteHex(index.ToString("X2"));
                 }
             }
             catch (Exception ex)

@@ -8,7 +8,6 @@ namespace RE6_Save_Editor_PS3___PelraRix {
     public partial class Form1 : System.Windows.Forms.Form {
 
         private void ComboBox40_SelectedIndexChanged(object sender, System.EventArgs e) {
-            Exception ex;
             try {
                 using Writer writer = new Writer(Filepath, Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox40.SelectedIndex == 0) {
@@ -404,9 +403,8 @@ namespace RE6_Save_Editor_PS3___PelraRix {
                     writer.WriteHex("61");
                 }
             }
-            catch (Exception ex1) {
-                ProjectData.SetProjectError(ex1);
-                ex = ex1;
+            catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }

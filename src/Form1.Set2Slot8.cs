@@ -506,10 +506,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                         writer.WriteHex("61");
                     }
                 }
-                catch (Exception exception)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception);
-                    Exception ex = exception;
+                    ProjectData.SetProjectError(ex);
                     Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                     ProjectData.ClearProjectError();
                 }

@@ -507,7 +507,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
             catch (Exception ex)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }

@@ -27,15 +27,13 @@ namespace RE6_Save_Editor_PS3___PelraRix
 				int index = this.ComboBox62.SelectedIndex;
 				if (index >= 0 && index <= 97)
 				{
-					int value = index;
 					writer.Position = 0x328BL;
-					writer.WriteHex(value.ToString("X2"));
+					writer.WriteHex(index.ToString("X2"));
 				}
 			}
 			catch (global::System.Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				global::System.Exception ex2 = ex;
 				Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
 				ProjectData.ClearProjectError();
 			}
@@ -65,9 +63,8 @@ namespace RE6_Save_Editor_PS3___PelraRix
 				int index = box.SelectedIndex;
 				if (index >= 0 && index <= 97)
 				{
-					int value = index;
 					writer.Position = offset;
-					writer.WriteHex(value.ToString("X2"));
+					writer.WriteHex(index.ToString("X2"));
 				}
 			}
 			catch (global::System.Exception ex)

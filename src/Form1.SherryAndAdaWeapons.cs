@@ -155,9 +155,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 }
 
             }
-            catch (System.Exception err)
+            catch (System.Exception ex)
             {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(err);
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -393,9 +393,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     writer.WriteHex("2601");
                 }
             }
-            catch (System.Exception err)
+            catch (System.Exception ex)
             {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(err);
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -553,9 +553,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     writer.WriteHex("2601");
                 }
             }
-            catch (System.Exception err)
+            catch (System.Exception ex)
             {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(err);
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -713,9 +713,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     writer.WriteHex("2601");
                 }
             }
-            catch (System.Exception err)
+            catch (System.Exception ex)
             {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(err);
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }

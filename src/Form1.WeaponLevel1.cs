@@ -501,7 +501,6 @@ namespace RE6_Save_Editor_PS3___PelraRix {
                 }
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 Interaction.MsgBox(Conversion.ErrorToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }

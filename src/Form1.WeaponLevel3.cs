@@ -10,7 +10,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
     {
         private void ComboBox19_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Exception exception;
             try
             {
                 using PackageIO.Writer writer = new PackageIO.Writer(this.Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
@@ -505,10 +504,9 @@ namespace RE6_Save_Editor_PS3___PelraRix
                     writer.WriteHex("61");
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                exception = exception1;
+                ProjectData.SetProjectError(ex);
                 Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }

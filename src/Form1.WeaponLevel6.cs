@@ -309,7 +309,6 @@ public partial class Form1 : System.Windows.Forms.Form
 			}
 		} catch (Exception ex) {
 			ProjectData.SetProjectError(ex);
-			Exception ex1 = ex;
 			Microsoft.VisualBasic.Interaction.MsgBox(Microsoft.VisualBasic.Conversion.ErrorToString(), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 			ProjectData.ClearProjectError();
 		}
