@@ -41,13 +41,13 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 {
                     // SETS INFINITYAMMO
                     pkg.Position = 0x21CC;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x21D8;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x21E8;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x21EC;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                 }
             }
             catch (Exception ex)
@@ -66,17 +66,17 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 {
                     // SETS INFINITYMAG
                     pkg.Position = 0x2300;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x230C;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x2314;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x2318;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x231C;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x2320;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x2324;
                     pkg.WriteHex("00000000");
                 }
@@ -97,13 +97,13 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 {
                     // SETS INFINITYSMG
                     pkg.Position = 0x22A0;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x22B8;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x22C0;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x22C4;
-                    pkg.WriteInt32(Conversions.ToInteger("9999999"));
+                    pkg.WriteInt32(9999999);
                     pkg.Position = 0x22C8;
                     pkg.WriteHex("00000000");
                 }

@@ -80,13 +80,13 @@ namespace RE6_Save_Editor_PS3___PelraRix
                 if (CheckBox3.Checked == true)
                 {
                     writer.Position = 8740L;
-                    writer.WriteInt32(Conversions.ToInteger("9999999"));
+                    writer.WriteInt32(9999999);
                     writer.Position = 8752L;
-                    writer.WriteInt32(Conversions.ToInteger("9999999"));
+                    writer.WriteInt32(9999999);
                     writer.Position = 8760L;
-                    writer.WriteInt32(Conversions.ToInteger("9999999"));
+                    writer.WriteInt32(9999999);
                     writer.Position = 8764L;
-                    writer.WriteInt32(Conversions.ToInteger("9999999"));
+                    writer.WriteInt32(9999999);
                     writer.Position = 8768L;
                     writer.WriteHex("00000000");
                     writer.Position = 8772L;

@@ -15,487 +15,487 @@ namespace RE6_Save_Editor_PS3___PelraRix
 
                 if ((ComboBox33.SelectedIndex == 0))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("00");
                 }
                 else if ((ComboBox33.SelectedIndex == 1))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("01");
                 }
                 else if ((ComboBox33.SelectedIndex == 2))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("02");
                 }
                 else if ((ComboBox33.SelectedIndex == 3))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("03");
                 }
                 else if ((ComboBox33.SelectedIndex == 4))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("04");
                 }
                 else if ((ComboBox33.SelectedIndex == 5))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("05");
                 }
                 else if ((ComboBox33.SelectedIndex == 6))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("06");
                 }
                 else if ((ComboBox33.SelectedIndex == 7))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("07");
                 }
                 else if ((ComboBox33.SelectedIndex == 8))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("08");
                 }
                 else if ((ComboBox33.SelectedIndex == 9))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("09");
                 }
                 else if ((ComboBox33.SelectedIndex == 10))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("0A");
                 }
                 else if ((ComboBox33.SelectedIndex == 11))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("0B");
                 }
                 else if ((ComboBox33.SelectedIndex == 12))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("0C");
                 }
                 else if ((ComboBox33.SelectedIndex == 13))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("0D");
                 }
                 else if ((ComboBox33.SelectedIndex == 14))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("0E");
                 }
                 else if ((ComboBox33.SelectedIndex == 15))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("0F");
                 }
                 else if ((ComboBox33.SelectedIndex == 16))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("10");
                 }
                 else if ((ComboBox33.SelectedIndex == 17))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("11");
                 }
                 else if ((ComboBox33.SelectedIndex == 18))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("12");
                 }
                 else if ((ComboBox33.SelectedIndex == 19))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("13");
                 }
                 else if ((ComboBox33.SelectedIndex == 20))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("14");
                 }
                 else if ((ComboBox33.SelectedIndex == 21))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("15");
                 }
                 else if ((ComboBox33.SelectedIndex == 22))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("16");
                 }
                 else if ((ComboBox33.SelectedIndex == 23))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("17");
                 }
                 else if ((ComboBox33.SelectedIndex == 24))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("18");
                 }
                 else if ((ComboBox33.SelectedIndex == 25))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("19");
                 }
                 else if ((ComboBox33.SelectedIndex == 26))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("1A");
                 }
                 else if ((ComboBox33.SelectedIndex == 27))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("1B");
                 }
                 else if ((ComboBox33.SelectedIndex == 28))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("1C");
                 }
                 else if ((ComboBox33.SelectedIndex == 29))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("1D");
                 }
                 else if ((ComboBox33.SelectedIndex == 30))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("1E");
                 }
                 else if ((ComboBox33.SelectedIndex == 31))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("1F");
                 }
                 else if ((ComboBox33.SelectedIndex == 32))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("20");
                 }
                 else if ((ComboBox33.SelectedIndex == 33))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("21");
                 }
                 else if ((ComboBox33.SelectedIndex == 34))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("22");
                 }
                 else if ((ComboBox33.SelectedIndex == 35))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("23");
                 }
                 else if ((ComboBox33.SelectedIndex == 36))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("24");
                 }
                 else if ((ComboBox33.SelectedIndex == 37))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("25");
                 }
                 else if ((ComboBox33.SelectedIndex == 38))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("26");
                 }
                 else if ((ComboBox33.SelectedIndex == 39))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("27");
                 }
                 else if ((ComboBox33.SelectedIndex == 40))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("28");
                 }
                 else if ((ComboBox33.SelectedIndex == 41))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("29");
                 }
                 else if ((ComboBox33.SelectedIndex == 42))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("2A");
                 }
                 else if ((ComboBox33.SelectedIndex == 43))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("2B");
                 }
                 else if ((ComboBox33.SelectedIndex == 44))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("2C");
                 }
                 else if ((ComboBox33.SelectedIndex == 45))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("2D");
                 }
                 else if ((ComboBox33.SelectedIndex == 46))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("2E");
                 }
                 else if ((ComboBox33.SelectedIndex == 47))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("2F");
                 }
                 else if ((ComboBox33.SelectedIndex == 48))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("30");
                 }
                 else if ((ComboBox33.SelectedIndex == 49))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("31");
                 }
                 else if ((ComboBox33.SelectedIndex == 50))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("32");
                 }
                 else if ((ComboBox33.SelectedIndex == 51))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("33");
                 }
                 else if ((ComboBox33.SelectedIndex == 52))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("34");
                 }
                 else if ((ComboBox33.SelectedIndex == 53))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("35");
                 }
                 else if ((ComboBox33.SelectedIndex == 54))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("36");
                 }
                 else if ((ComboBox33.SelectedIndex == 55))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("37");
                 }
                 else if ((ComboBox33.SelectedIndex == 56))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("38");
                 }
                 else if ((ComboBox33.SelectedIndex == 57))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("39");
                 }
                 else if ((ComboBox33.SelectedIndex == 58))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("3A");
                 }
                 else if ((ComboBox33.SelectedIndex == 59))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("3B");
                 }
                 else if ((ComboBox33.SelectedIndex == 60))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("3C");
                 }
                 else if ((ComboBox33.SelectedIndex == 61))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("3D");
                 }
                 else if ((ComboBox33.SelectedIndex == 62))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("3E");
                 }
                 else if ((ComboBox33.SelectedIndex == 63))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("3F");
                 }
                 else if ((ComboBox33.SelectedIndex == 64))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("40");
                 }
                 else if ((ComboBox33.SelectedIndex == 65))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("41");
                 }
                 else if ((ComboBox33.SelectedIndex == 66))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("42");
                 }
                 else if ((ComboBox33.SelectedIndex == 67))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("43");
                 }
                 else if ((ComboBox33.SelectedIndex == 68))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("44");
                 }
                 else if ((ComboBox33.SelectedIndex == 69))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("45");
                 }
                 else if ((ComboBox33.SelectedIndex == 70))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("46");
                 }
                 else if ((ComboBox33.SelectedIndex == 71))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("47");
                 }
                 else if ((ComboBox33.SelectedIndex == 72))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("48");
                 }
                 else if ((ComboBox33.SelectedIndex == 73))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("49");
                 }
                 else if ((ComboBox33.SelectedIndex == 74))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("4A");
                 }
                 else if ((ComboBox33.SelectedIndex == 75))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("4B");
                 }
                 else if ((ComboBox33.SelectedIndex == 76))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("4C");
                 }
                 else if ((ComboBox33.SelectedIndex == 77))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("4D");
                 }
                 else if ((ComboBox33.SelectedIndex == 78))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("4E");
                 }
                 else if ((ComboBox33.SelectedIndex == 79))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("4F");
                 }
                 else if ((ComboBox33.SelectedIndex == 80))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("50");
                 }
                 else if ((ComboBox33.SelectedIndex == 81))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("51");
                 }
                 else if ((ComboBox33.SelectedIndex == 82))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("52");
                 }
                 else if ((ComboBox33.SelectedIndex == 83))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("53");
                 }
                 else if ((ComboBox33.SelectedIndex == 84))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("54");
                 }
                 else if ((ComboBox33.SelectedIndex == 85))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("55");
                 }
                 else if ((ComboBox33.SelectedIndex == 86))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("56");
                 }
                 else if ((ComboBox33.SelectedIndex == 87))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("57");
                 }
                 else if ((ComboBox33.SelectedIndex == 88))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("58");
                 }
                 else if ((ComboBox33.SelectedIndex == 89))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("59");
                 }
                 else if ((ComboBox33.SelectedIndex == 90))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("5A");
                 }
                 else if ((ComboBox33.SelectedIndex == 91))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("5B");
                 }
                 else if ((ComboBox33.SelectedIndex == 92))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("5C");
                 }
                 else if ((ComboBox33.SelectedIndex == 93))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("5D");
                 }
                 else if ((ComboBox33.SelectedIndex == 94))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("5E");
                 }
                 else if ((ComboBox33.SelectedIndex == 95))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("5F");
                 }
                 else if ((ComboBox33.SelectedIndex == 96))
                 {
-                    writer.Position = ((long)(0x77F));
+                    writer.Position = 0x77FL;
                     writer.WriteHex("60");
                 }
             }

@@ -12,7 +12,7 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using PackageIO.Writer writer = new PackageIO.Writer(Filepath, default(PackageIO.Endian), 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using PackageIO.Writer writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Little, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox42.SelectedIndex == 0)
                 {
                     writer.Position = 0x7B7;
