@@ -14,152 +14,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using var Writer = new Writer(Filepath);
+                using var writer = new Writer(Filepath);
                 {
                     if (ComboBox5.SelectedIndex == 0)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0001");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0001");
                     }
                     else if (ComboBox5.SelectedIndex == 1)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0101");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0101");
                     }
                     else if (ComboBox5.SelectedIndex == 2)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0201");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0201");
                     }
                     else if (ComboBox5.SelectedIndex == 3)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0301");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0301");
                     }
                     else if (ComboBox5.SelectedIndex == 4)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0401");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0401");
                     }
                     else if (ComboBox5.SelectedIndex == 5)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0501");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0501");
                     }
                     else if (ComboBox5.SelectedIndex == 6)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0601");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0601");
                     }
                     else if (ComboBox5.SelectedIndex == 7)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0701");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0701");
                     }
                     else if (ComboBox5.SelectedIndex == 8)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0801");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0801");
                     }
                     else if (ComboBox5.SelectedIndex == 9)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0901");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0901");
                     }
                     else if (ComboBox5.SelectedIndex == 10)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0A01");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0A01");
                     }
                     else if (ComboBox5.SelectedIndex == 11)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0B01");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0B01");
                     }
                     else if (ComboBox5.SelectedIndex == 12)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0D01");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0D01");
                     }
                     else if (ComboBox5.SelectedIndex == 13)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0E01");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0E01");
                     }
                     else if (ComboBox5.SelectedIndex == 14)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1001");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1001");
                     }
                     else if (ComboBox5.SelectedIndex == 15)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0F01");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0F01");
                     }
                     else if (ComboBox5.SelectedIndex == 16)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1201");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1201");
                     }
                     else if (ComboBox5.SelectedIndex == 17)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1301");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1301");
                     }
                     else if (ComboBox5.SelectedIndex == 18)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1401");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1401");
                     }
                     else if (ComboBox5.SelectedIndex == 19)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1501");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1501");
                     }
                     else if (ComboBox5.SelectedIndex == 20)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1601");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1601");
                     }
                     else if (ComboBox5.SelectedIndex == 21)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1701");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1701");
                     }
                     else if (ComboBox5.SelectedIndex == 22)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1801");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1801");
                     }
                     else if (ComboBox5.SelectedIndex == 23)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1901");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1901");
                     }
                     else if (ComboBox5.SelectedIndex == 24)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1A01");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1A01");
                     }
                     else if (ComboBox5.SelectedIndex == 25)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("1B01");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("1B01");
                     }
                     else if (ComboBox5.SelectedIndex == 26)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("0F01");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("0F01");
                     }
                     else if (ComboBox5.SelectedIndex == 27)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("2001");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("2001");
                     }
                     else if (ComboBox5.SelectedIndex == 28)
                     {
-                        Writer.Position = 0x4B94L;
-                        Writer.WriteHex("2601");
+                        writer.Position = 0x4B94L;
+                        writer.WriteHex("2601");
                     }
                 }
             }
@@ -175,152 +175,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using var Writer = new Writer(Filepath);
+                using var writer = new Writer(Filepath);
                 {
                     if (ComboBox12.SelectedIndex == 0)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0001");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0001");
                     }
                     else if (ComboBox12.SelectedIndex == 1)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0101");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0101");
                     }
                     else if (ComboBox12.SelectedIndex == 2)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0201");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0201");
                     }
                     else if (ComboBox12.SelectedIndex == 3)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0301");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0301");
                     }
                     else if (ComboBox12.SelectedIndex == 4)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0401");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0401");
                     }
                     else if (ComboBox12.SelectedIndex == 5)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0501");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0501");
                     }
                     else if (ComboBox12.SelectedIndex == 6)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0601");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0601");
                     }
                     else if (ComboBox12.SelectedIndex == 7)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0701");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0701");
                     }
                     else if (ComboBox12.SelectedIndex == 8)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0801");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0801");
                     }
                     else if (ComboBox12.SelectedIndex == 9)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0901");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0901");
                     }
                     else if (ComboBox12.SelectedIndex == 10)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0A01");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0A01");
                     }
                     else if (ComboBox12.SelectedIndex == 11)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0B01");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0B01");
                     }
                     else if (ComboBox12.SelectedIndex == 12)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0D01");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0D01");
                     }
                     else if (ComboBox12.SelectedIndex == 13)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0E01");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0E01");
                     }
                     else if (ComboBox12.SelectedIndex == 14)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1001");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1001");
                     }
                     else if (ComboBox12.SelectedIndex == 15)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0F01");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0F01");
                     }
                     else if (ComboBox12.SelectedIndex == 16)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1201");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1201");
                     }
                     else if (ComboBox12.SelectedIndex == 17)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1301");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1301");
                     }
                     else if (ComboBox12.SelectedIndex == 18)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1401");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1401");
                     }
                     else if (ComboBox12.SelectedIndex == 19)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1501");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1501");
                     }
                     else if (ComboBox12.SelectedIndex == 20)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1601");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1601");
                     }
                     else if (ComboBox12.SelectedIndex == 21)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1701");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1701");
                     }
                     else if (ComboBox12.SelectedIndex == 22)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1801");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1801");
                     }
                     else if (ComboBox12.SelectedIndex == 23)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1901");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1901");
                     }
                     else if (ComboBox12.SelectedIndex == 24)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1A01");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1A01");
                     }
                     else if (ComboBox12.SelectedIndex == 25)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("1B01");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("1B01");
                     }
                     else if (ComboBox12.SelectedIndex == 26)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("0F01");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("0F01");
                     }
                     else if (ComboBox12.SelectedIndex == 27)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("2001");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("2001");
                     }
                     else if (ComboBox12.SelectedIndex == 28)
                     {
-                        Writer.Position = 0x4C04L;
-                        Writer.WriteHex("2601");
+                        writer.Position = 0x4C04L;
+                        writer.WriteHex("2601");
                     }
                 }
             }
@@ -336,152 +336,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using var Writer = new Writer(Filepath);
+                using var writer = new Writer(Filepath);
                 {
                     if (ComboBox11.SelectedIndex == 0)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0001");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0001");
                     }
                     else if (ComboBox11.SelectedIndex == 1)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0101");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0101");
                     }
                     else if (ComboBox11.SelectedIndex == 2)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0201");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0201");
                     }
                     else if (ComboBox11.SelectedIndex == 3)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0301");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0301");
                     }
                     else if (ComboBox11.SelectedIndex == 4)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0401");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0401");
                     }
                     else if (ComboBox11.SelectedIndex == 5)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0501");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0501");
                     }
                     else if (ComboBox11.SelectedIndex == 6)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0601");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0601");
                     }
                     else if (ComboBox11.SelectedIndex == 7)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0701");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0701");
                     }
                     else if (ComboBox11.SelectedIndex == 8)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0801");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0801");
                     }
                     else if (ComboBox11.SelectedIndex == 9)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0901");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0901");
                     }
                     else if (ComboBox11.SelectedIndex == 10)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0A01");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0A01");
                     }
                     else if (ComboBox11.SelectedIndex == 11)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0B01");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0B01");
                     }
                     else if (ComboBox11.SelectedIndex == 12)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0D01");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0D01");
                     }
                     else if (ComboBox11.SelectedIndex == 13)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0E01");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0E01");
                     }
                     else if (ComboBox11.SelectedIndex == 14)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1001");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1001");
                     }
                     else if (ComboBox11.SelectedIndex == 15)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0F01");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0F01");
                     }
                     else if (ComboBox11.SelectedIndex == 16)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1201");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1201");
                     }
                     else if (ComboBox11.SelectedIndex == 17)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1301");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1301");
                     }
                     else if (ComboBox11.SelectedIndex == 18)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1401");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1401");
                     }
                     else if (ComboBox11.SelectedIndex == 19)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1501");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1501");
                     }
                     else if (ComboBox11.SelectedIndex == 20)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1601");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1601");
                     }
                     else if (ComboBox11.SelectedIndex == 21)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1701");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1701");
                     }
                     else if (ComboBox11.SelectedIndex == 22)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1801");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1801");
                     }
                     else if (ComboBox11.SelectedIndex == 23)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1901");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1901");
                     }
                     else if (ComboBox11.SelectedIndex == 24)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1A01");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1A01");
                     }
                     else if (ComboBox11.SelectedIndex == 25)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("1B01");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("1B01");
                     }
                     else if (ComboBox11.SelectedIndex == 26)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("0F01");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("0F01");
                     }
                     else if (ComboBox11.SelectedIndex == 27)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("2001");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("2001");
                     }
                     else if (ComboBox11.SelectedIndex == 28)
                     {
-                        Writer.Position = 0x4C08L;
-                        Writer.WriteHex("2601");
+                        writer.Position = 0x4C08L;
+                        writer.WriteHex("2601");
                     }
                 }
             }
@@ -497,152 +497,152 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using var Writer = new Writer(Filepath);
+                using var writer = new Writer(Filepath);
                 {
                     if (ComboBox10.SelectedIndex == 0)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0001");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0001");
                     }
                     else if (ComboBox10.SelectedIndex == 1)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0101");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0101");
                     }
                     else if (ComboBox10.SelectedIndex == 2)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0201");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0201");
                     }
                     else if (ComboBox10.SelectedIndex == 3)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0301");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0301");
                     }
                     else if (ComboBox10.SelectedIndex == 4)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0401");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0401");
                     }
                     else if (ComboBox10.SelectedIndex == 5)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0501");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0501");
                     }
                     else if (ComboBox10.SelectedIndex == 6)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0601");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0601");
                     }
                     else if (ComboBox10.SelectedIndex == 7)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0701");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0701");
                     }
                     else if (ComboBox10.SelectedIndex == 8)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0801");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0801");
                     }
                     else if (ComboBox10.SelectedIndex == 9)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0901");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0901");
                     }
                     else if (ComboBox10.SelectedIndex == 10)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0A01");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0A01");
                     }
                     else if (ComboBox10.SelectedIndex == 11)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0B01");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0B01");
                     }
                     else if (ComboBox10.SelectedIndex == 12)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0D01");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0D01");
                     }
                     else if (ComboBox10.SelectedIndex == 13)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0E01");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0E01");
                     }
                     else if (ComboBox10.SelectedIndex == 14)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1001");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1001");
                     }
                     else if (ComboBox10.SelectedIndex == 15)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0F01");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0F01");
                     }
                     else if (ComboBox10.SelectedIndex == 16)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1201");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1201");
                     }
                     else if (ComboBox10.SelectedIndex == 17)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1301");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1301");
                     }
                     else if (ComboBox10.SelectedIndex == 18)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1401");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1401");
                     }
                     else if (ComboBox10.SelectedIndex == 19)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1501");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1501");
                     }
                     else if (ComboBox10.SelectedIndex == 20)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1601");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1601");
                     }
                     else if (ComboBox10.SelectedIndex == 21)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1701");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1701");
                     }
                     else if (ComboBox10.SelectedIndex == 22)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1801");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1801");
                     }
                     else if (ComboBox10.SelectedIndex == 23)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1901");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1901");
                     }
                     else if (ComboBox10.SelectedIndex == 24)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1A01");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1A01");
                     }
                     else if (ComboBox10.SelectedIndex == 25)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("1B01");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("1B01");
                     }
                     else if (ComboBox10.SelectedIndex == 26)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("0F01");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("0F01");
                     }
                     else if (ComboBox10.SelectedIndex == 27)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("2001");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("2001");
                     }
                     else if (ComboBox10.SelectedIndex == 28)
                     {
-                        Writer.Position = 0x4C0CL;
-                        Writer.WriteHex("2601");
+                        writer.Position = 0x4C0CL;
+                        writer.WriteHex("2601");
                     }
                 }
             }

@@ -126,43 +126,43 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using var Reader = new PackageIO.Reader(Filepath, PackageIO.Endian.Big, 0L, FileAccess.Read, FileShare.ReadWrite);
-                Reader.Position = 1784L;
-                points = Conversions.ToString(Reader.Position);
-                NumericUpDown1.Value = Reader.ReadInt32();
-                Reader.Position = 19234L;
-                pildorasleon = Conversions.ToString(Reader.Position);
-                NumericUpDown6.Value = Reader.ReadInt16();
-                Reader.Position = 19346L;
-                pildorashelena = Conversions.ToString(Reader.Position);
-                NumericUpDown7.Value = Reader.ReadInt16();
-                Reader.Position = 19458L;
-                pildoraschris = Conversions.ToString(Reader.Position);
-                NumericUpDown12.Value = Reader.ReadInt16();
-                Reader.Position = 19570L;
-                pildoraspiers = Conversions.ToString(Reader.Position);
-                NumericUpDown17.Value = Reader.ReadInt16();
-                Reader.Position = 19682L;
-                pildorasjake = Conversions.ToString(Reader.Position);
-                NumericUpDown4.Value = Reader.ReadInt16();
-                Reader.Position = 19794L;
-                pildorassherry = Conversions.ToString(Reader.Position);
-                NumericUpDown5.Value = Reader.ReadInt16();
-                Reader.Position = 19906L;
-                pildorasada = Conversions.ToString(Reader.Position);
-                NumericUpDown8.Value = Reader.ReadInt16();
-                Reader.Position = 13144L;
-                supervivientes = Conversions.ToString(Reader.Position);
-                NumericUpDown22.Value = Reader.ReadInt32();
-                Reader.Position = 13140L;
-                invasíon = Conversions.ToString(Reader.Position);
-                NumericUpDown23.Value = Reader.ReadInt32();
-                Reader.Position = 13156L;
-                asedio = Conversions.ToString(Reader.Position);
-                NumericUpDown2.Value = Reader.ReadInt32();
-                Reader.Position = 13152L;
-                predator = Conversions.ToString(Reader.Position);
-                NumericUpDown3.Value = Reader.ReadInt32();
+                using var reader = new PackageIO.Reader(Filepath, PackageIO.Endian.Big, 0L, FileAccess.Read, FileShare.ReadWrite);
+                reader.Position = 1784L;
+                points = Conversions.ToString(reader.Position);
+                NumericUpDown1.Value = reader.ReadInt32();
+                reader.Position = 19234L;
+                pildorasleon = Conversions.ToString(reader.Position);
+                NumericUpDown6.Value = reader.ReadInt16();
+                reader.Position = 19346L;
+                pildorashelena = Conversions.ToString(reader.Position);
+                NumericUpDown7.Value = reader.ReadInt16();
+                reader.Position = 19458L;
+                pildoraschris = Conversions.ToString(reader.Position);
+                NumericUpDown12.Value = reader.ReadInt16();
+                reader.Position = 19570L;
+                pildoraspiers = Conversions.ToString(reader.Position);
+                NumericUpDown17.Value = reader.ReadInt16();
+                reader.Position = 19682L;
+                pildorasjake = Conversions.ToString(reader.Position);
+                NumericUpDown4.Value = reader.ReadInt16();
+                reader.Position = 19794L;
+                pildorassherry = Conversions.ToString(reader.Position);
+                NumericUpDown5.Value = reader.ReadInt16();
+                reader.Position = 19906L;
+                pildorasada = Conversions.ToString(reader.Position);
+                NumericUpDown8.Value = reader.ReadInt16();
+                reader.Position = 13144L;
+                supervivientes = Conversions.ToString(reader.Position);
+                NumericUpDown22.Value = reader.ReadInt32();
+                reader.Position = 13140L;
+                invasíon = Conversions.ToString(reader.Position);
+                NumericUpDown23.Value = reader.ReadInt32();
+                reader.Position = 13156L;
+                asedio = Conversions.ToString(reader.Position);
+                NumericUpDown2.Value = reader.ReadInt32();
+                reader.Position = 13152L;
+                predator = Conversions.ToString(reader.Position);
+                NumericUpDown3.Value = reader.ReadInt32();
             }
             catch (Exception ex)
             {
@@ -176,42 +176,42 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
-                Writer.Position = Conversions.ToLong(points);
-                Writer.WriteInt32(Convert.ToInt32(NumericUpDown1.Value));
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                writer.Position = Conversions.ToLong(points);
+                writer.WriteInt32(Convert.ToInt32(NumericUpDown1.Value));
 
-                Writer.Position = Conversions.ToLong(pildorasleon);
-                Writer.WriteInt16(Convert.ToInt16(NumericUpDown6.Value));
+                writer.Position = Conversions.ToLong(pildorasleon);
+                writer.WriteInt16(Convert.ToInt16(NumericUpDown6.Value));
 
-                Writer.Position = Conversions.ToLong(pildorashelena);
-                Writer.WriteInt16(Convert.ToInt16(NumericUpDown7.Value));
+                writer.Position = Conversions.ToLong(pildorashelena);
+                writer.WriteInt16(Convert.ToInt16(NumericUpDown7.Value));
 
-                Writer.Position = Conversions.ToLong(pildoraschris);
-                Writer.WriteInt16(Convert.ToInt16(NumericUpDown12.Value));
+                writer.Position = Conversions.ToLong(pildoraschris);
+                writer.WriteInt16(Convert.ToInt16(NumericUpDown12.Value));
 
-                Writer.Position = Conversions.ToLong(pildoraspiers);
-                Writer.WriteInt16(Convert.ToInt16(NumericUpDown17.Value));
+                writer.Position = Conversions.ToLong(pildoraspiers);
+                writer.WriteInt16(Convert.ToInt16(NumericUpDown17.Value));
 
-                Writer.Position = Conversions.ToLong(pildorasjake);
-                Writer.WriteInt16(Convert.ToInt16(NumericUpDown4.Value));
+                writer.Position = Conversions.ToLong(pildorasjake);
+                writer.WriteInt16(Convert.ToInt16(NumericUpDown4.Value));
 
-                Writer.Position = Conversions.ToLong(pildorassherry);
-                Writer.WriteInt16(Convert.ToInt16(NumericUpDown5.Value));
+                writer.Position = Conversions.ToLong(pildorassherry);
+                writer.WriteInt16(Convert.ToInt16(NumericUpDown5.Value));
 
-                Writer.Position = Conversions.ToLong(pildorasada);
-                Writer.WriteInt16(Convert.ToInt16(NumericUpDown8.Value));
+                writer.Position = Conversions.ToLong(pildorasada);
+                writer.WriteInt16(Convert.ToInt16(NumericUpDown8.Value));
 
-                Writer.Position = Conversions.ToLong(supervivientes);
-                Writer.WriteInt32(Convert.ToInt32(NumericUpDown22.Value));
+                writer.Position = Conversions.ToLong(supervivientes);
+                writer.WriteInt32(Convert.ToInt32(NumericUpDown22.Value));
 
-                Writer.Position = Conversions.ToLong(invasíon);
-                Writer.WriteInt32(Convert.ToInt32(NumericUpDown23.Value));
+                writer.Position = Conversions.ToLong(invasíon);
+                writer.WriteInt32(Convert.ToInt32(NumericUpDown23.Value));
 
-                Writer.Position = Conversions.ToLong(asedio);
-                Writer.WriteInt32(Convert.ToInt32(NumericUpDown2.Value));
+                writer.Position = Conversions.ToLong(asedio);
+                writer.WriteInt32(Convert.ToInt32(NumericUpDown2.Value));
 
-                Writer.Position = Conversions.ToLong(predator);
-                Writer.WriteInt32(Convert.ToInt32(NumericUpDown3.Value));
+                writer.Position = Conversions.ToLong(predator);
+                writer.WriteInt32(Convert.ToInt32(NumericUpDown3.Value));
             }
             catch (Exception ex)
             {
@@ -231,151 +231,151 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox1.SelectedIndex == 0)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0001");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0001");
                 }
                 else if (ComboBox1.SelectedIndex == 1)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0101");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0101");
                 }
                 else if (ComboBox1.SelectedIndex == 2)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0201");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0201");
                 }
                 else if (ComboBox1.SelectedIndex == 3)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0301");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0301");
                 }
                 else if (ComboBox1.SelectedIndex == 4)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0401");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0401");
                 }
                 else if (ComboBox1.SelectedIndex == 5)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0501");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0501");
                 }
                 else if (ComboBox1.SelectedIndex == 6)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0601");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0601");
                 }
                 else if (ComboBox1.SelectedIndex == 7)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0701");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0701");
                 }
                 else if (ComboBox1.SelectedIndex == 8)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0801");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0801");
                 }
                 else if (ComboBox1.SelectedIndex == 9)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0901");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0901");
                 }
                 else if (ComboBox1.SelectedIndex == 10)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0A01");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0A01");
                 }
                 else if (ComboBox1.SelectedIndex == 11)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0B01");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0B01");
                 }
                 else if (ComboBox1.SelectedIndex == 12)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0D01");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0D01");
                 }
                 else if (ComboBox1.SelectedIndex == 13)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0E01");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0E01");
                 }
                 else if (ComboBox1.SelectedIndex == 14)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1001");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1001");
                 }
                 else if (ComboBox1.SelectedIndex == 15)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0F01");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0F01");
                 }
                 else if (ComboBox1.SelectedIndex == 16)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1201");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1201");
                 }
                 else if (ComboBox1.SelectedIndex == 17)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1301");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1301");
                 }
                 else if (ComboBox1.SelectedIndex == 18)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1401");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1401");
                 }
                 else if (ComboBox1.SelectedIndex == 19)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1501");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1501");
                 }
                 else if (ComboBox1.SelectedIndex == 20)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1601");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1601");
                 }
                 else if (ComboBox1.SelectedIndex == 21)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1701");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1701");
                 }
                 else if (ComboBox1.SelectedIndex == 22)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1801");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1801");
                 }
                 else if (ComboBox1.SelectedIndex == 23)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1901");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1901");
                 }
                 else if (ComboBox1.SelectedIndex == 24)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1A01");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1A01");
                 }
                 else if (ComboBox1.SelectedIndex == 25)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("1B01");
+                    writer.Position = 19252L;
+                    writer.WriteHex("1B01");
                 }
                 else if (ComboBox1.SelectedIndex == 26)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("0F01");
+                    writer.Position = 19252L;
+                    writer.WriteHex("0F01");
                 }
                 else if (ComboBox1.SelectedIndex == 27)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("2001");
+                    writer.Position = 19252L;
+                    writer.WriteHex("2001");
                 }
                 else if (ComboBox1.SelectedIndex == 28)
                 {
-                    Writer.Position = 19252L;
-                    Writer.WriteHex("2601");
+                    writer.Position = 19252L;
+                    writer.WriteHex("2601");
                 }
             }
             catch (Exception ex)
@@ -394,151 +394,151 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox2.SelectedIndex == 0)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0001");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0001");
                 }
                 else if (ComboBox2.SelectedIndex == 1)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0101");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0101");
                 }
                 else if (ComboBox2.SelectedIndex == 2)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0201");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0201");
                 }
                 else if (ComboBox2.SelectedIndex == 3)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0301");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0301");
                 }
                 else if (ComboBox2.SelectedIndex == 4)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0401");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0401");
                 }
                 else if (ComboBox2.SelectedIndex == 5)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0501");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0501");
                 }
                 else if (ComboBox2.SelectedIndex == 6)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0601");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0601");
                 }
                 else if (ComboBox2.SelectedIndex == 7)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0701");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0701");
                 }
                 else if (ComboBox2.SelectedIndex == 8)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0801");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0801");
                 }
                 else if (ComboBox2.SelectedIndex == 9)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0901");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0901");
                 }
                 else if (ComboBox2.SelectedIndex == 10)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0A01");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0A01");
                 }
                 else if (ComboBox2.SelectedIndex == 11)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0B01");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0B01");
                 }
                 else if (ComboBox2.SelectedIndex == 12)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0D01");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0D01");
                 }
                 else if (ComboBox2.SelectedIndex == 13)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0E01");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0E01");
                 }
                 else if (ComboBox2.SelectedIndex == 14)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1001");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1001");
                 }
                 else if (ComboBox2.SelectedIndex == 15)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0F01");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0F01");
                 }
                 else if (ComboBox2.SelectedIndex == 16)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1201");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1201");
                 }
                 else if (ComboBox2.SelectedIndex == 17)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1301");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1301");
                 }
                 else if (ComboBox2.SelectedIndex == 18)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1401");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1401");
                 }
                 else if (ComboBox2.SelectedIndex == 19)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1501");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1501");
                 }
                 else if (ComboBox2.SelectedIndex == 20)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1601");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1601");
                 }
                 else if (ComboBox2.SelectedIndex == 21)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1701");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1701");
                 }
                 else if (ComboBox2.SelectedIndex == 22)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1801");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1801");
                 }
                 else if (ComboBox2.SelectedIndex == 23)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1901");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1901");
                 }
                 else if (ComboBox2.SelectedIndex == 24)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1A01");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1A01");
                 }
                 else if (ComboBox2.SelectedIndex == 25)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("1B01");
+                    writer.Position = 19244L;
+                    writer.WriteHex("1B01");
                 }
                 else if (ComboBox2.SelectedIndex == 26)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("0F01");
+                    writer.Position = 19244L;
+                    writer.WriteHex("0F01");
                 }
                 else if (ComboBox2.SelectedIndex == 27)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("2001");
+                    writer.Position = 19244L;
+                    writer.WriteHex("2001");
                 }
                 else if (ComboBox2.SelectedIndex == 28)
                 {
-                    Writer.Position = 19244L;
-                    Writer.WriteHex("2601");
+                    writer.Position = 19244L;
+                    writer.WriteHex("2601");
                 }
             }
             catch (Exception ex)
@@ -557,151 +557,151 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using var Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using var writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 if (ComboBox3.SelectedIndex == 0)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0001");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0001");
                 }
                 else if (ComboBox3.SelectedIndex == 1)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0101");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0101");
                 }
                 else if (ComboBox3.SelectedIndex == 2)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0201");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0201");
                 }
                 else if (ComboBox3.SelectedIndex == 3)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0301");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0301");
                 }
                 else if (ComboBox3.SelectedIndex == 4)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0401");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0401");
                 }
                 else if (ComboBox3.SelectedIndex == 5)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0501");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0501");
                 }
                 else if (ComboBox3.SelectedIndex == 6)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0601");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0601");
                 }
                 else if (ComboBox3.SelectedIndex == 7)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0701");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0701");
                 }
                 else if (ComboBox3.SelectedIndex == 8)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0801");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0801");
                 }
                 else if (ComboBox3.SelectedIndex == 9)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0901");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0901");
                 }
                 else if (ComboBox3.SelectedIndex == 10)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0A01");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0A01");
                 }
                 else if (ComboBox3.SelectedIndex == 11)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0B01");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0B01");
                 }
                 else if (ComboBox3.SelectedIndex == 12)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0D01");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0D01");
                 }
                 else if (ComboBox3.SelectedIndex == 13)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0E01");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0E01");
                 }
                 else if (ComboBox3.SelectedIndex == 14)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1001");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1001");
                 }
                 else if (ComboBox3.SelectedIndex == 15)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0F01");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0F01");
                 }
                 else if (ComboBox3.SelectedIndex == 16)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1201");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1201");
                 }
                 else if (ComboBox3.SelectedIndex == 17)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1301");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1301");
                 }
                 else if (ComboBox3.SelectedIndex == 18)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1401");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1401");
                 }
                 else if (ComboBox3.SelectedIndex == 19)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1501");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1501");
                 }
                 else if (ComboBox3.SelectedIndex == 20)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1601");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1601");
                 }
                 else if (ComboBox3.SelectedIndex == 21)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1701");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1701");
                 }
                 else if (ComboBox3.SelectedIndex == 22)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1801");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1801");
                 }
                 else if (ComboBox3.SelectedIndex == 23)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1901");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1901");
                 }
                 else if (ComboBox3.SelectedIndex == 24)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1A01");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1A01");
                 }
                 else if (ComboBox3.SelectedIndex == 25)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("1B01");
+                    writer.Position = 19240L;
+                    writer.WriteHex("1B01");
                 }
                 else if (ComboBox3.SelectedIndex == 26)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("0F01");
+                    writer.Position = 19240L;
+                    writer.WriteHex("0F01");
                 }
                 else if (ComboBox3.SelectedIndex == 27)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("2001");
+                    writer.Position = 19240L;
+                    writer.WriteHex("2001");
                 }
                 else if (ComboBox3.SelectedIndex == 28)
                 {
-                    Writer.Position = 19240L;
-                    Writer.WriteHex("2601");
+                    writer.Position = 19240L;
+                    writer.WriteHex("2601");
                 }
             }
             catch (Exception ex)

@@ -13,12 +13,12 @@ namespace RE6_Save_Editor_PS3___PelraRix
         {
             try
             {
-                using PackageIO.Writer Writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                using PackageIO.Writer writer = new PackageIO.Writer(Filepath, PackageIO.Endian.Big, 0L, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                 int index = ComboBox46.SelectedIndex;
                 if (index >= 0 && index <= 97)
                 {
-                    Writer.Position = 1959L;
-                    Writer.WriteHex(index.ToString("X2"));
+                    writer.Position = 1959L;
+                    writer.WriteHex(index.ToString("X2"));
                 }
             }
             catch (Exception ex)
