@@ -1,10 +1,7 @@
 using System;
 using Microsoft.VisualBasic;
 using PackageIO;
-using System.Windows.Forms;
-using System.Resources;
 using Microsoft.VisualBasic.CompilerServices;
-using System.Runtime.CompilerServices;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {

@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace RE6_Save_Editor_PS3___PelraRix
 {
     public partial class Form1 : System.Windows.Forms.Form

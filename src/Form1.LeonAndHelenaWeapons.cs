@@ -5,7 +5,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
     using PackageIO;
     using System;
     using System.IO;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public partial class Form1 : Form

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using PackageIO;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 
 
 

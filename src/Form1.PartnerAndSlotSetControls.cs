@@ -1,10 +1,6 @@
 using System.Diagnostics;
-using System.IO.Compression;
-using System.Media;
 using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 namespace RE6_Save_Editor_PS3___PelraRix
 {
 	public partial class Form1 : Form

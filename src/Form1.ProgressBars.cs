@@ -3,7 +3,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
     using System;
     using System.Windows.Forms;
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
 
     public partial class Form1 : Form
     {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using PackageIO;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {

@@ -3,8 +3,6 @@ namespace RE6_Save_Editor_PS3___PelraRix
     using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.IO;
-    using System.Linq;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public partial class Form1 : Form

@@ -1,7 +1,6 @@
 using System;
 using PackageIO;
 using Microsoft.VisualBasic.CompilerServices;
-using System.Windows.Forms;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {

@@ -1,7 +1,6 @@
 namespace RE6_Save_Editor_PS3___PelraRix {
     using System;
     using System.IO;
-    using System.Windows.Forms;
     using Microsoft.VisualBasic.CompilerServices;
     using PackageIO;
 

@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 using PackageIO;
 using System;
-using System.Windows.Forms;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {

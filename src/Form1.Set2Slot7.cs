@@ -1,9 +1,7 @@
 using System;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
-using My = RE6_Save_Editor_PS3___PelraRix.My;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {

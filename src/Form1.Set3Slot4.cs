@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using System.IO;
-using PackageIO;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {

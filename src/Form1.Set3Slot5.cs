@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PackageIO;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {

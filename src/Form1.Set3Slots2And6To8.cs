@@ -3,19 +3,7 @@
 namespace RE6_Save_Editor_PS3___PelraRix
 {
 	using global::Microsoft.VisualBasic.CompilerServices;
-	using global::System;
-	using global::System.Collections;
-	using global::System.Collections.Generic;
-	using global::System.ComponentModel;
-	using global::System.Diagnostics;
-	using global::System.Drawing;
-	using global::System.IO;
-	using global::System.Linq;
-	using global::System.Xml.Linq;
-	
-	using PackageIO;
 	using global::Microsoft.VisualBasic;
-	using global::System.Runtime.CompilerServices;
 
 	public partial class Form1 : global::System.Windows.Forms.Form
 {

@@ -1,6 +1,5 @@
 namespace RE6_Save_Editor_PS3___PelraRix
 {
-    using System.Windows.Forms;
     public partial class Form1
     {
         private void ComboBox70_SelectedIndexChanged(object sender, System.EventArgs e)

@@ -3,8 +3,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using PackageIO;
 using System.IO;
-using System.Windows.Forms;
-using RE6_Save_Editor_PS3___PelraRix.My;
 
 namespace RE6_Save_Editor_PS3___PelraRix
 {

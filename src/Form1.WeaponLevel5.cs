@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using PackageIO;
 using Microsoft.VisualBasic.CompilerServices;
 
